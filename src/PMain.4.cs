@@ -1,0 +1,324 @@
+using DevExpress.XtraEditors;
+using EMD_Staffs;
+using Newtonsoft.Json;
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace QuaraTo
+{
+    public partial class PMain : PluginInterface.FormPlugin
+    {
+        void DBRefresh()
+        {
+            // The first three detail rows map by position to province, norm and instruction. Any
+            // row that is missing is sent as DBNull.
+            if (ds.Tables[tDetails].Rows.Count > 0)
+            {
+                DBRes.AddParam(new SqlParameter("@sProvince", SqlDbType.NVarChar, 200)).Value = ds.Tables[tDetails].Rows[0]["itemname"];
+            }
+            else { DBRes.AddParam(new SqlParameter("@sProvince", SqlDbType.NVarChar, 200)).Value = DBNull.Value; }
+
+            if (ds.Tables[tDetails].Rows.Count > 1)
+            {
+                DBRes.AddParam(new SqlParameter("@sNorm", SqlDbType.NVarChar, 200)).Value = ds.Tables[tDetails].Rows[1]["itemname"];
+
+            }
+            else { DBRes.AddParam(new SqlParameter("@sNorm", SqlDbType.NVarChar, 200)).Value = DBNull.Value; }
+
+            if (ds.Tables[tDetails].Rows.Count > 2)
+            {
+                DBRes.AddParam(new SqlParameter("@sInstruction", SqlDbType.NVarChar, 200)).Value = ds.Tables[tDetails].Rows[2]["itemname"];
+
+            }
+            else { DBRes.AddParam(new SqlParameter("@sInstruction", SqlDbType.NVarChar, 200)).Value = DBNull.Value; }
+            if (EMD_Staffs.Actions.emd_receipt != null && EMD_Staffs.Actions.emd_receipt.patientRegNo.Trim().Length > 0)
+            {
+                DBRes.AddParam(new SqlParameter("@RegNo", SqlDbType.NVarChar, 50)).Value = EMD_Staffs.Actions.emd_receipt.patientRegNo.Trim();
+            }
+            else { DBRes.AddParam(new SqlParameter("@RegNo", SqlDbType.NVarChar, 50)).Value = DBNull.Value; }
+            // The length is tested before trimming, so a receipt number made only of spaces is
+            // sent as an empty string, not DBNull.
+            if (EMD_Staffs.Actions.emd_receipt != null && EMD_Staffs.Actions.emd_receipt.receiptNumber.Length > 0)
+            {
+                DBRes.AddParam(new SqlParameter("@receiptNumber", SqlDbType.NVarChar, 50)).Value = EMD_Staffs.Actions.emd_receipt.receiptNumber.Trim();
+            }
+            else { DBRes.AddParam(new SqlParameter("@receiptNumber", SqlDbType.NVarChar, 50)).Value = DBNull.Value; }
+            DBRes.Fill(ds, "sp_api_SalesZaavarEmch", su);
+            gridControl1.DataSource = ds.Tables[su];
+        }
+
+        void DBRefreshZaavar()
+        {
+            // When no patient row comes back, memoEdit1 keeps its previous text.
+            DBRes.AddParam(new SqlParameter("@regNo", SqlDbType.NVarChar, 50)).Value = textEdit2.Text.Trim();
+            DBRes.Fill(ds, "sp_api_PatientInfo", sv);
+            if (ds.Tables[sv].Rows.Count > 0)
+            {
+                memoEdit1.EditValue = ds.Tables[sv].Rows[0]["zaavar"];
+            }
+
+        }
+
+        private void simpleButton1_Click(object e, EventArgs a)
+        {
+            FDaatguulagchid f = new FDaatguulagchid();
+            f.Conn = Conn;
+            f.ShowDialog();
+            f.Dispose();
+        }
+
+        private void simpleButton2_Click(object e, EventArgs a)
+        {
+
+            // With no receipt or empty JSON, the export is skipped silently.
+            if (EMD_Staffs.Actions.emd_receipt == null || EMD_Staffs.Actions.emd_receipt.nd_json == string.Empty)
+            {
+                return;
+            }
+            string json = EMD_Staffs.Actions.emd_receipt.nd_json;
+
+            using (StringReader sr = new StringReader(json))
+            using (StringWriter sw = new StringWriter())
+            {
+                // Re-reading and re-writing the token stream only changes the layout to indented.
+                // The content is unchanged.
+                JsonTextReader jr = new JsonTextReader(sr);
+                JsonTextWriter jw = new JsonTextWriter(sw);
+                jw.Formatting = Formatting.Indented;
+                jw.WriteToken(jr);
+                json = sw.ToString();
+            }
+            SaveFileDialog sfd = new SaveFileDialog();
+
+            sfd.Filter = "Эмчилгээний жорын EBARIMT JSON файл (*.json)|*.json";
+            sfd.DefaultExt = "json";
+            // The default file name is the service registration number.
+            sfd.FileName = textEdit1.Text.Trim() + ".json";
+            if (sfd.ShowDialog() == DialogResult.OK)
+            {
+                System.IO.File.WriteAllText(sfd.FileName, json);
+            }
+            sfd.Dispose();
+        }
+
+        private void gridView1_KeyDown(object e, KeyEventArgs a)
+        {
+            keyCode = a.KeyCode;
+
+            // Key codes 48 to 57 are the top-row digits and 96 to 105 are the keypad digits.
+            // Typing a quantity, or Backspace, opens the quantity dialog instead of editing the
+            // cell.
+            if (EMD_Staffs.Actions.emd_receipt != null && ds.Tables[tDetails].Rows.Count > 0 && (((int)keyCode >= 48 && (int)keyCode <= 57) || ((int)keyCode >= 96 && (int)keyCode <= 105) || keyCode == Keys.Back))
+            {
+                FZaavarEmchQtyChange f = new FZaavarEmchQtyChange();
+                f.ShowDialog();
+                f.Dispose();
+            }
+
+            if (EMD_Staffs.Actions.emd_receipt != null && ds.Tables[tDetails].Rows.Count > 0 && keyCode == Keys.Delete)
+            {
+                // Marking Delete as handled keeps the grid from acting on the key itself. The
+                // quantity dialog is shown instead.
+                a.Handled = true;
+                FZaavarEmchQtyChange f = new FZaavarEmchQtyChange();
+                f.ShowDialog();
+                f.Dispose();
+            }
+        }
+
+        private void gridView1_KeyPress(object e, KeyPressEventArgs a)
+        {
+            // Every typed character is swallowed, so quantities change only through the dialog.
+            a.Handled = true;
+        }
+
+        private void repositoryItemButtonEdit1_ButtonPressed(object e, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs a)
+        {
+            if (a.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            {
+                FZaavarEmchQtyChange f = new FZaavarEmchQtyChange();
+                f.ShowDialog();
+                f.Dispose();
+            }
+        }
+
+        private void repositoryItemSpinEdit1_EditValueChanging(object e, DevExpress.XtraEditors.Controls.ChangingEventArgs a)
+        {
+            int oldValue = -1;
+            int newValue = 1;
+            // The defaults -1 and 1 differ, so a null old or new value still counts as a change
+            // and is forwarded.
+            if (!NULL.Contains(a.OldValue))
+            {
+                oldValue = Convert.ToInt32(a.OldValue);
+            }
+            if (!NULL.Contains(a.NewValue))
+            {
+                newValue = Convert.ToInt32(a.NewValue);
+            }
+
+            if (oldValue != newValue)
+            {
+                Pcell_value(a.NewValue);
+            }
+        }
+        void gridView2_KeyDown(object e, KeyEventArgs a)
+        {
+            if (a.KeyCode == Keys.Return)
+            {
+                gridEnterFlag = true;
+            }
+        }
+
+        private void gridView2_ColumnFilterChanged(object e, EventArgs a)
+        {
+            // The filter change is acted on only when Enter set the flag. Focus then jumps to the
+            // seventh visible column, so at least seven columns must be visible.
+            if (gridEnterFlag)
+            {
+                gridEnterFlag = false;
+                gridView2.FocusedColumn = gridView2.VisibleColumns[6];
+                gridView2.ShowEditor();
+            }
+        }
+
+        bool IsValidReg(string regNum, int length)
+        {
+            // Any exception, including a null regNum, is reported as invalid rather than thrown.
+            try
+            {
+                if (regNum.Length != length)
+                {
+                    return false;
+                }
+                int[] check = regNum.Select(n => n - '0').ToArray();
+                int weight = length % 2 == 0 ? 3 : 1;
+                int changeWeight = weight == 3 ? 1 : 3;
+                // Weights alternate from the first digit, starting at 3 for even lengths and 1 for
+                // odd lengths. The outer % 10 turns a remainder of 0 into a check digit of 0. For
+                // example, with "1236", the sum is 1*3 + 2*1 + 3*3 = 14, (10 - 4) % 10 = 6, which
+                // matches the last digit.
+                return check.Last() == (10 - (check.Take(length - 1).Select((n, index) => index % 2 == 0 ? n * weight : n * changeWeight).Sum() % 10)) % 10;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        private void cbWhoChoose_EditValueChanged(object e, EventArgs a)
+        {
+            if ((int)cbWhoChoose.EditValue == 1)
+            {
+                labelControl11.Visible = false;
+            }
+            if ((int)cbWhoChoose.EditValue == 2)
+            {
+                labelControl11.Visible = true;
+            }
+        }
+        void TimerTick(object e, EventArgs a)
+        {
+            // Fields flash one at a time in the order they were queued. The timer stops itself
+            // once the queue is empty.
+            if (backBoxes.Count == 0)
+            {
+                WarningClearTimer.Stop();
+                return;
+            }
+            Control control = backBoxes[0];
+            i++;
+            // Odd ticks paint the field yellow and even ticks paint it white. A field is only
+            // dropped on a white tick, so it never stays yellow.
+            if (i % 2 == 1)
+            {
+                trueDegree++;
+                control.BackColor = Color.Yellow;
+                return;
+            }
+            else
+            {
+                control.BackColor = Color.White;
+                if (trueDegree >= colors)
+                {
+                    backBoxes.RemoveAt(0);
+                    i = 0;
+                    trueDegree = 0;
+                    return;
+                }
+            }
+
+        }
+        void WarningBack(TextEdit textEdit)
+        {
+            backBoxes.Add(textEdit);
+            // Resetting the counters restarts the flash count of whichever field is currently at
+            // the head of the queue.
+            trueDegree = 0;
+            i = 0;
+            if (WarningClearTimer.Enabled == false)
+            {
+                WarningClearTimer.Start();
+            }
+        }
+
+        private void simpleButton3_Click(object e, EventArgs a)
+        {
+            object[] param = new object[] {string.Empty,UserID};
+            object[] selectList = ShowModule("EMD3_2122",param).resultList; 
+            if (selectList == null)
+            {
+                MessageBox.Show("Жор сонгоогүй байна.");
+                return;
+            }
+            if (selectList.Length > 0)
+            {
+                string selectedReceiptNumber = selectList[0].ToString();
+                DBRes.AddParam(new SqlParameter("@receiptNumber", SqlDbType.NVarChar, 50)).Value = selectedReceiptNumber;
+                DBRes.Fill(ds, "sp_api_emd_receipt", "emd_receipt");
+                if (ds.Tables["emd_receipt"].Rows.Count > 0)
+                {
+                    DataRow dr = ds.Tables["emd_receipt"].Rows[0];
+                    EMD_Staffs.Actions.emd_receipt = EMD_Staffs.Actions.EMD3_ReadJson(dr["nd_json"].ToString(), true);
+                    // A failed parse clears the shared receipt so that the other handlers see no
+                    // prescription loaded.
+                    if (!EMD_Staffs.Actions.emd_receipt.is_succeeded)
+                    {
+                        string error = EMD_Staffs.Actions.emd_receipt.msg;
+                        EMD_Staffs.Actions.emd_receipt = null;
+
+                        MessageBox.Show(error);
+                        return;
+                    }
+                    // Registration fields are filled before RefreshAll so that the refresh can
+                    // read them.
+                    textEdit1.Text = dr["service_registration_number"].ToString();
+                    textEdit2.Text = dr["client_registration_number"].ToString();
+                    RefreshAll();
+                    return;
+                }
+                else
+                {
+                    MessageBox.Show("Сонгосон дугаартай жор already payd or removed.");
+                    return;
+                }
+
+
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
