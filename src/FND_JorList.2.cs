@@ -335,7 +335,7 @@ namespace QuaraTo
             toolStripMenuItem1.Size = new Size(170, 22);
             toolStripMenuItem1.Text = StringTable.Get(1371352954);
             toolStripMenuItem1.ToolTipText = StringTable.Get(1371352917);
-            toolStripMenuItem1.Click += new EventHandler(toolStripMenuItem1_Click);
+            toolStripMenuItem1.Click += new EventHandler(restructureClick);
             // 
             // gridView1
             // 
@@ -700,35 +700,35 @@ namespace QuaraTo
             barButtonItem7.Caption = StringTable.Get(1371350269);
             barButtonItem7.Id = 7;
             barButtonItem7.Name = StringTable.Get(1371350830);
-            barButtonItem7.ItemClick += new ItemClickEventHandler(barButtonItem7_ItemClick);
+            barButtonItem7.ItemClick += new ItemClickEventHandler(cashierListPrintClick);
             // 
             // barButtonItem8
             // 
             barButtonItem8.Caption = StringTable.Get(1371350838);
             barButtonItem8.Id = 8;
             barButtonItem8.Name = StringTable.Get(1371350897);
-            barButtonItem8.ItemClick += new ItemClickEventHandler(barButtonItem8_ItemClick);
+            barButtonItem8.ItemClick += new ItemClickEventHandler(listPrint2Click);
             // 
             // barButtonItem9
             // 
             barButtonItem9.Caption = StringTable.Get(1371350867);
             barButtonItem9.Id = 9;
             barButtonItem9.Name = StringTable.Get(1371351022);
-            barButtonItem9.ItemClick += new ItemClickEventHandler(barButtonItem9_ItemClick);
+            barButtonItem9.ItemClick += new ItemClickEventHandler(listPrint3Click);
             // 
             // barButtonItem10
             // 
             barButtonItem10.Caption = StringTable.Get(1371351024);
             barButtonItem10.Id = 10;
             barButtonItem10.Name = StringTable.Get(1371350639);
-            barButtonItem10.ItemClick += new ItemClickEventHandler(barButtonItem10_ItemClick);
+            barButtonItem10.ItemClick += new ItemClickEventHandler(listPrint4Click);
             // 
             // barButtonItem11
             // 
             barButtonItem11.Caption = StringTable.Get(1371350605);
             barButtonItem11.Id = 11;
             barButtonItem11.Name = StringTable.Get(1371350666);
-            barButtonItem11.ItemClick += new ItemClickEventHandler(barButtonItem11_ItemClick);
+            barButtonItem11.ItemClick += new ItemClickEventHandler(listPrint5Click);
             // 
             // lookUpEdit1
             // 
@@ -792,35 +792,35 @@ namespace QuaraTo
             barButtonItem12.Caption = StringTable.Get(1371350397);
             barButtonItem12.Id = 2;
             barButtonItem12.Name = StringTable.Get(1371355624);
-            barButtonItem12.ItemClick += new ItemClickEventHandler(barButtonItem12_ItemClick);
+            barButtonItem12.ItemClick += new ItemClickEventHandler(detailPrint1Click);
             // 
             // barButtonItem13
             // 
             barButtonItem13.Caption = StringTable.Get(1371350455);
             barButtonItem13.Id = 3;
             barButtonItem13.Name = StringTable.Get(1371355633);
-            barButtonItem13.ItemClick += new ItemClickEventHandler(barButtonItem13_ItemClick);
+            barButtonItem13.ItemClick += new ItemClickEventHandler(detailPrint2Click);
             // 
             // barButtonItem14
             // 
             barButtonItem14.Caption = StringTable.Get(1371350105);
             barButtonItem14.Id = 6;
             barButtonItem14.Name = StringTable.Get(1371355604);
-            barButtonItem14.ItemClick += new ItemClickEventHandler(barButtonItem14_ItemClick);
+            barButtonItem14.ItemClick += new ItemClickEventHandler(detailPrint3Click);
             // 
             // barButtonItem15
             // 
             barButtonItem15.Caption = StringTable.Get(1371355191);
             barButtonItem15.Id = 7;
             barButtonItem15.Name = StringTable.Get(1371355220);
-            barButtonItem15.ItemClick += new ItemClickEventHandler(barButtonItem15_ItemClick);
+            barButtonItem15.ItemClick += new ItemClickEventHandler(detailPrint4Click);
             // 
             // barButtonItem16
             // 
             barButtonItem16.Caption = StringTable.Get(1371355315);
             barButtonItem16.Id = 8;
             barButtonItem16.Name = StringTable.Get(1371355342);
-            barButtonItem16.ItemClick += new ItemClickEventHandler(barButtonItem16_ItemClick);
+            barButtonItem16.ItemClick += new ItemClickEventHandler(detailPrint5Click);
             // 
             // barManager2
             // 
@@ -914,49 +914,49 @@ namespace QuaraTo
             barButtonItem20.Caption = StringTable.Get(1371349639);
             barButtonItem20.Id = 0;
             barButtonItem20.Name = StringTable.Get(1371356075);
-            barButtonItem20.ItemClick += new ItemClickEventHandler(barButtonItem20_ItemClick);
+            barButtonItem20.ItemClick += new ItemClickEventHandler(btnExcelList_ItemClick);
             // 
             // barButtonItem21
             // 
             barButtonItem21.Caption = StringTable.Get(1371349725);
             barButtonItem21.Id = 1;
             barButtonItem21.Name = StringTable.Get(1371356044);
-            barButtonItem21.ItemClick += new ItemClickEventHandler(barButtonItem21_ItemClick);
+            barButtonItem21.ItemClick += new ItemClickEventHandler(btnExcelJor_ItemClick);
             // 
             // barButtonItem22
             // 
             barButtonItem22.Caption = StringTable.Get(1371356135);
             barButtonItem22.Id = 3;
             barButtonItem22.Name = StringTable.Get(1371355708);
-            barButtonItem22.ItemClick += new ItemClickEventHandler(barButtonItem22_ItemClick);
+            barButtonItem22.ItemClick += new ItemClickEventHandler(btnExcelWait_ItemClick);
             // 
             // barButtonItem23
             // 
             barButtonItem23.Caption = StringTable.Get(1371355671);
             barButtonItem23.Id = 4;
             barButtonItem23.Name = StringTable.Get(1371355824);
-            barButtonItem23.ItemClick += new ItemClickEventHandler(barButtonItem23_ItemClick);
+            barButtonItem23.ItemClick += new ItemClickEventHandler(btnExcelBookmark_ItemClick);
             // 
             // barButtonItem24
             // 
             barButtonItem24.Caption = StringTable.Get(1371355881);
             barButtonItem24.Id = 5;
             barButtonItem24.Name = StringTable.Get(1371356448);
-            barButtonItem24.ItemClick += new ItemClickEventHandler(barButtonItem24_ItemClick);
+            barButtonItem24.ItemClick += new ItemClickEventHandler(btnExcelRemove_ItemClick);
             // 
             // barButtonItem25
             // 
             barButtonItem25.Caption = StringTable.Get(1371356438);
             barButtonItem25.Id = 2;
             barButtonItem25.Name = StringTable.Get(1371356497);
-            barButtonItem25.ItemClick += new ItemClickEventHandler(barButtonItem25_ItemClick);
+            barButtonItem25.ItemClick += new ItemClickEventHandler(btnExcelEmp_ItemClick);
             // 
             // barButtonItem26
             // 
             barButtonItem26.Caption = StringTable.Get(1371356559);
             barButtonItem26.Id = 6;
             barButtonItem26.Name = StringTable.Get(1371356656);
-            barButtonItem26.ItemClick += new ItemClickEventHandler(barButtonItem26_ItemClick);
+            barButtonItem26.ItemClick += new ItemClickEventHandler(btnExcelTailan_ItemClick);
             // 
             // barManager3
             // 
@@ -1023,7 +1023,7 @@ namespace QuaraTo
             simpleButton1.Size = new Size(86, 23);
             simpleButton1.TabIndex = 3;
             simpleButton1.Text = StringTable.Get(1371347574);
-            simpleButton1.Click += new EventHandler(simpleButton1_Click);
+            simpleButton1.Click += new EventHandler(emd_Tailan);
             // 
             // labelControl2
             // 
@@ -1093,7 +1093,7 @@ namespace QuaraTo
             simpleButton2.TabIndex = 7;
             simpleButton2.Text = StringTable.Get(1371356254);
             simpleButton2.ToolTip = StringTable.Get(1371356303);
-            simpleButton2.Click += new EventHandler(simpleButton2_Click);
+            simpleButton2.Click += new EventHandler(btnRestructure_Click);
             // 
             // simpleButton3
             // 
@@ -1103,7 +1103,7 @@ namespace QuaraTo
             simpleButton3.TabIndex = 6;
             simpleButton3.Text = StringTable.Get(1371356990);
             simpleButton3.ToolTip = StringTable.Get(1371356945);
-            simpleButton3.Click += new EventHandler(simpleButton3_Click);
+            simpleButton3.Click += new EventHandler(deleteClick);
             // 
             // simpleButton4
             // 
@@ -1113,7 +1113,7 @@ namespace QuaraTo
             simpleButton4.TabIndex = 5;
             simpleButton4.Text = StringTable.Get(1371357066);
             simpleButton4.ToolTip = StringTable.Get(1371357058);
-            simpleButton4.Click += new EventHandler(simpleButton4_Click);
+            simpleButton4.Click += new EventHandler(deleteClick_new);
             // 
             // simpleButtonClose
             // 
@@ -2267,8 +2267,8 @@ namespace QuaraTo
             bandedGridView1.OptionsView.ShowAutoFilterRow = true;
             bandedGridView1.OptionsView.ShowFooter = true;
             bandedGridView1.OptionsView.ShowGroupPanel = false;
-            bandedGridView1.CellMerge += new CellMergeEventHandler(bandedGridView1_CellMerge);
-            bandedGridView1.CustomSummaryCalculate += new CustomSummaryEventHandler(bandedGridView1_CustomSummaryCalculate);
+            bandedGridView1.CellMerge += new CellMergeEventHandler(OnCellMerge);
+            bandedGridView1.CustomSummaryCalculate += new CustomSummaryEventHandler(CustomSummaryCalculate);
             // 
             // gridBand1
             // 
@@ -2603,7 +2603,7 @@ namespace QuaraTo
             simpleButton5.Size = new Size(120, 70);
             simpleButton5.TabIndex = 7;
             simpleButton5.Text = StringTable.Get(1371359467);
-            simpleButton5.Click += new EventHandler(simpleButton5_Click);
+            simpleButton5.Click += new EventHandler(btnExportTailan_Click);
             // 
             // dateEditReportBegin
             // 
@@ -2689,7 +2689,7 @@ namespace QuaraTo
             gridView7.OptionsView.ShowAutoFilterRow = true;
             gridView7.OptionsView.ShowFooter = true;
             gridView7.OptionsView.ShowGroupPanel = false;
-            gridView7.RowStyle += new RowStyleEventHandler(gridView7_RowStyle);
+            gridView7.RowStyle += new RowStyleEventHandler(e_RowStyle);
             // 
             // gridColumn83
             // 

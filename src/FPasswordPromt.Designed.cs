@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using System.Data;
+using System.Linq;
 using PluginInterface;
 
 namespace QuaraTo
@@ -72,6 +73,15 @@ namespace QuaraTo
             else
             {
                 MessageBox.Show(this, "Буруу нууц үг байна");
+            }
+        }
+
+        /// <summary>The SHA-256 hash of the text's UTF-8 bytes, in lower-case hexadecimal, as the cashiers' Wsid holds it.</summary>
+        static string getHashSha256(string text)
+        {
+            using (var sha = System.Security.Cryptography.SHA256.Create())
+            {
+                return string.Concat(sha.ComputeHash(System.Text.Encoding.UTF8.GetBytes(text)).Select(b => b.ToString("x2")));
             }
         }
 

@@ -23,7 +23,7 @@ namespace QuaraTo
                 return;
             }
 
-            if (!wu()) {
+            if (!loadItemList()) {
                 MessageBox.Show(r.bw(1371369304));
                 return;
             }
@@ -68,7 +68,7 @@ namespace QuaraTo
             };
             f.ShowDialog();
             f.Dispose();
-            afv();
+            RefreshAll();
         }
 
         // Баталгаажих товчлуур дарагдахад гүйцэтгэнэ.
@@ -241,9 +241,9 @@ namespace QuaraTo
                 else {
                     IsBack = true;
                     // Non-sale (return) lines need a prescription code of at least 8 characters
-                    // that also passes wt; sale lines only need it to be non-empty.
+                    // that also passes IsValidReg; sale lines only need it to be non-empty.
                     if (NULL.Contains(dr[r.bw(1371357764)]) || dr[r.bw(1371357764)].ToString().Trim().Length < 8
-                        || !wt(dr[r.bw(1371357764)].ToString().Trim(), dr[r.bw(1371357764)].ToString().Trim().Length)) {
+                        || !IsValidReg(dr[r.bw(1371357764)].ToString().Trim(), dr[r.bw(1371357764)].ToString().Trim().Length)) {
                         s += r.bw(1371365259) + dr[r.bw(1371359081)].ToString()
                             + r.bw(1371361421);
                     }
@@ -267,23 +267,23 @@ namespace QuaraTo
                 if ((int)((BaseEdit)wp).EditValue == 2) {
                     if (((Control)wo).Text.Trim() == string.Empty) {
                         s += r.bw(1371363247);
-                        wt(wo);
+                        WarningBack(wo);
                     }
                     if (((Control)wo).Text.Trim() != string.Empty) {
                         if (!CheckRegno(((Control)wo).Text.Trim().ToUpper())) {
                             s += r.bw(1371362878);
-                            wt(wo);
+                            WarningBack(wo);
                         }
                     }
                 }
                 if (((Control)wq).Text.Trim() == string.Empty) {
                     s += r.bw(1371362949);
-                    wt(wq);
+                    WarningBack(wq);
                 }
                 if (((Control)wq).Text.Trim() != string.Empty) {
                     if (!CheckRegno(((Control)wq).Text.Trim().ToUpper())) {
                         s += r.bw(1371367688);
-                        wt(wq);
+                        WarningBack(wq);
                     }
                 }
             }

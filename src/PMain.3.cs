@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using EBarimt_Staffs;
 using EMD_Staffs;
-using EMD_Staffs.Actions;
+using static EMD_Staffs.Actions;
 using PluginInterface;
 using Application = System.Windows.Forms.Application;
 

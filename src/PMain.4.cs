@@ -64,6 +64,76 @@ namespace QuaraTo
 
         }
 
+        /// <summary>
+        /// Shows the loaded receipt: its lines in the details table (each line's medicine added to the
+        /// item list), then the patient's sales history and instruction.
+        /// </summary>
+        void RefreshAll()
+        {
+            ds.Tables[tDetails].Rows.Clear();
+            if (EMD_Staffs.Actions.emd_receipt == null)
+            {
+                return;
+            }
+            // The client registration number, when no caller has filled it, is the receipt's patient.
+            if (textEdit2.Text.Trim().Length == 0)
+            {
+                textEdit2.EditValue = EMD_Staffs.Actions.emd_receipt.patientRegNo;
+            }
+            foreach (EMD_ReceiptDetail itm in EMD_Staffs.Actions.emd_receipt.receiptDetails)
+            {
+                DataRow row = ds.Tables[tDetails].NewRow();
+                row[r.bw(1371341363)] = itm.tbltId;
+                row[r.bw(1371359002)] = itm.tbltId;
+                row[r.bw(1371359081)] = itm.tbltName;
+                row[r.bw(1371342624)] = itm.tbltName;
+                row[r.bw(1371359148)] = (int)itm.tbltSize;
+                row[r.bw(1371349375)] = (decimal)itm.daatgal;
+                row[r.bw(1371358744)] = true;
+                ds.Tables[tDetails].Rows.Add(row);
+                addItemRow(itm);
+            }
+            DBRefresh();
+            DBRefreshZaavar();
+        }
+
+        /// <summary>Whether a register number has the form of a citizen's (two letters, eight digits) or an organisation's (seven digits).</summary>
+        bool CheckRegno(string regNo)
+        {
+            return System.Text.RegularExpressions.Regex.IsMatch(regNo, @"^([А-ЯЁӨҮ]{2}\d{8}|\d{7})$");
+        }
+
+        // Context menu of the details grid.
+        private void menuAdd_Click(object sender, EventArgs e)
+        {
+            ds.Tables[tDetails].Rows.Add(ds.Tables[tDetails].NewRow());
+            gridView2.FocusedRowHandle = gridView2.RowCount - 1;
+        }
+
+        private void menuRemove_Click(object sender, EventArgs e)
+        {
+            DataRow row = gridView2.GetFocusedDataRow();
+            if (row != null)
+            {
+                ds.Tables[tDetails].Rows.Remove(row);
+            }
+        }
+
+        private void menuEditPrice_Click(object sender, EventArgs e)
+        {
+            gridView2.FocusedColumn = gridView2.Columns[r.bw(1371343126)];
+            gridView2.ShowEditor();
+        }
+
+        private void menuViewInfo_Click(object sender, EventArgs e)
+        {
+            DataRow row = gridView2.GetFocusedDataRow();
+            if (row != null)
+            {
+                MessageBox.Show(this, string.Join(Environment.NewLine, row.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName + ": " + row[c])));
+            }
+        }
+
         private void simpleButton1_Click(object e, EventArgs a)
         {
             FDaatguulagchid f = new FDaatguulagchid();
@@ -164,7 +234,7 @@ namespace QuaraTo
 
             if (oldValue != newValue)
             {
-                Pcell_value(a.NewValue);
+                ApplyAggregate(a.NewValue);
             }
         }
         void gridView2_KeyDown(object e, KeyEventArgs a)

@@ -21,7 +21,7 @@ namespace QuaraTo
 		/// handlers. Every field it assigns is created here, so other members can use those fields
 		/// only after this method has run.
 		/// </summary>
-		private void wx()
+		private void InitializeComponent()
 		{
 			// Non-visual components are created with tc, so the context menu and the timer belong
 			// to the form's component set rather than to a parent control.
@@ -306,7 +306,7 @@ namespace QuaraTo
 			this.ws.Size = new System.Drawing.Size(25, 23);
 			this.ws.TabIndex = 63;
 			this.ws.Text = "...";
-			this.ws.Click += new System.EventHandler(xp);
+			this.ws.Click += new System.EventHandler(simpleButton3_Click);
 			this.vh.ButtonStyle = BorderStyles.Flat;
 			this.vh.Location = new System.Drawing.Point(916, 32);
 			this.vh.Name = "simpleButton4";
@@ -314,7 +314,7 @@ namespace QuaraTo
 			this.vh.TabIndex = 62;
 			this.vh.Text = "...";
 			this.vh.ToolTip = "Эхлэсэн огноог засварлах боломжтой.";
-			this.vh.Click += new System.EventHandler(xk);
+			this.vh.Click += new System.EventHandler(simpleButton1_Click);
 			this.vf.Location = new System.Drawing.Point(840, 15);
 			this.vf.Name = "labelControl5";
 			this.vf.Size = new System.Drawing.Size(61, 13);
@@ -336,7 +336,7 @@ namespace QuaraTo
 			this.ve.TabIndex = 58;
 			this.ve.Text = "...";
 			this.ve.ToolTip = "ААН-т хандах";
-			this.ve.Click += new System.EventHandler(xl);
+			this.ve.Click += new System.EventHandler(simpleButton2_Click);
 			this.um.Appearance.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.um.Appearance.ForeColor = System.Drawing.Color.Black;
 			this.um.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
@@ -356,11 +356,6 @@ namespace QuaraTo
 			this.un.Properties.NullText = "Эндээс сонгоно уу...";
 			this.un.Size = new System.Drawing.Size(130, 20);
 			this.un.TabIndex = 1;
-			// Enter fires whenever un gains focus, by keyboard or mouse. KeyDown and KeyPress bind
-			// two wu overloads.
-			this.un.Enter += new System.EventHandler(wy);
-			this.un.KeyDown += new System.Windows.Forms.KeyEventHandler(wu);
-			this.un.KeyPress += new System.Windows.Forms.KeyPressEventHandler(wu);
 			this.ul.Location = new System.Drawing.Point(169, 56);
 			this.ul.Name = "DateKm";
 			this.ul.Properties.Appearance.BackColor = System.Drawing.Color.White;
@@ -400,7 +395,7 @@ namespace QuaraTo
 			this.uf.Size = new System.Drawing.Size(60, 42);
 			this.uf.TabIndex = 42;
 			this.uf.Text = "Унших";
-			this.uf.Click += new System.EventHandler(ww);
+			this.uf.Click += new System.EventHandler(LoadReceiptButton_Click);
 			this.ud.Location = new System.Drawing.Point(432, 12);
 			this.ud.Name = "DateTo";
 			this.ud.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(245, 245, 247);
@@ -435,16 +430,6 @@ namespace QuaraTo
 			// Inside ts, tv and un have TabIndex 0 and 1. ts has the lowest TabIndex of the four
 			// panels (21, against 22, 24 and 25), so focus starts at tv and moves on to un.
 			this.tv.TabIndex = 0;
-			// This wx is not the parameterless method it sits in. EventHandler binds the wx
-			// overload taking (object, EventArgs). The same pattern runs through this method: wt,
-			// wu, wv, ww and wx are each bound to several delegate types, and each binding picks
-			// the overload whose signature matches. Renaming or removing one overload breaks only
-			// the bindings with that signature.
-			this.tv.Enter += new System.EventHandler(wx);
-			// KeyDown and KeyPress both go to wt, but their delegate types differ, so they bind
-			// two separate overloads.
-			this.tv.KeyDown += new System.Windows.Forms.KeyEventHandler(wt);
-			this.tv.KeyPress += new System.Windows.Forms.KeyPressEventHandler(wt);
 			// F2, F10, F4 and F5 are assigned as shortcuts to the four items. The menu is attached
 			// to the form through ContextMenuStrip further down.
 			this.ty.Items.AddRange(new ToolStripItem[]
@@ -460,22 +445,22 @@ namespace QuaraTo
 			this.tz.ShortcutKeys = System.Windows.Forms.Keys.F2;
 			this.tz.Size = new System.Drawing.Size(258, 22);
 			this.tz.Text = "Мөр нэмэх (F2)";
-			this.tz.Click += new System.EventHandler(wz);
+			this.tz.Click += new System.EventHandler(menuAdd_Click);
 			this.ua.Name = "menuRemove";
 			this.ua.ShortcutKeys = System.Windows.Forms.Keys.F10;
 			this.ua.Size = new System.Drawing.Size(258, 22);
 			this.ua.Text = "Мөр устгах (F10)";
-			this.ua.Click += new System.EventHandler(xa);
+			this.ua.Click += new System.EventHandler(menuRemove_Click);
 			this.ub.Name = "menuEditPrice";
 			this.ub.ShortcutKeys = System.Windows.Forms.Keys.F4;
 			this.ub.Size = new System.Drawing.Size(258, 22);
 			this.ub.Text = "Нэгж үнэ засах (F4)";
-			this.ub.Click += new System.EventHandler(xb);
+			this.ub.Click += new System.EventHandler(menuEditPrice_Click);
 			this.uc.Name = "ToolStripMenuItem8";
 			this.uc.ShortcutKeys = System.Windows.Forms.Keys.F5;
 			this.uc.Size = new System.Drawing.Size(258, 22);
 			this.uc.Text = "Мэдээлэл үзэх (F5)";
-			this.uc.Click += new System.EventHandler(xc);
+			this.uc.Click += new System.EventHandler(menuViewInfo_Click);
 			this.tt.BackColor = System.Drawing.Color.White;
 			this.tt.Controls.Add(this.wq);
 			this.tt.Controls.Add(this.wo);
@@ -535,7 +520,7 @@ namespace QuaraTo
 			this.wp.Properties.ValueMember = "NewCrn";
 			this.wp.Size = new System.Drawing.Size(142, 20);
 			this.wp.TabIndex = 60;
-			this.wp.EditValueChanged += new System.EventHandler(xn);
+			this.wp.EditValueChanged += new System.EventHandler(cbWhoChoose_EditValueChanged);
 			this.vi.Appearance.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Bold);
 			this.vi.Appearance.Options.UseFont = true;
 			this.vi.Location = new System.Drawing.Point(173, 8);
@@ -544,7 +529,7 @@ namespace QuaraTo
 			this.vi.TabIndex = 59;
 			this.vi.Text = "Нэгтгэх хүсэлт илгээх";
 			this.vi.ToolTip = "Нэгтгэх банкнаас \"Үнэ төлбөргүй баримт\" хэлбэрээр илгээнэ.";
-			this.vi.Click += new System.EventHandler(xg);
+			this.vi.Click += new System.EventHandler(BtnManual_Click);
 			this.ur.Appearance.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.ur.Appearance.ForeColor = System.Drawing.Color.Purple;
 			this.ur.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
@@ -567,7 +552,7 @@ namespace QuaraTo
 			// in the tooltip.
 			this.uq.ToolTip = "Өөрийн системээс өгөгдлийг татаж авна. EMD болон нэгтгэх банкруу тоон гарын үсэг" +
 			"тэйгээр илгээнэ.";
-			this.uq.Click += new System.EventHandler(xj);
+			this.uq.Click += new System.EventHandler(BtnCheckInsured_Click);
 			this.up.Location = new System.Drawing.Point(453, 8);
 			this.up.Name = "EndDayBtn";
 			this.up.Size = new System.Drawing.Size(96, 69);
@@ -577,7 +562,7 @@ namespace QuaraTo
 			// it does not.
 			this.up.ToolTip = "Захиалга мэдээллийг шалгаж хариу мэдээлэл ирүүлнэ. \r\nАмжилттай ирвэл дараагийн ал" +
 			"хам руу шилжинэ.";
-			this.up.Click += new System.EventHandler(xi);
+			this.up.Click += new System.EventHandler(BtnItemList_Click);
 			this.uo.Location = new System.Drawing.Point(173, 33);
 			this.uo.Name = "simpleButton2";
 			this.uo.Size = new System.Drawing.Size(147, 44);
@@ -585,7 +570,7 @@ namespace QuaraTo
 			this.uo.Text = "Нэгтгэх болзол, нөхцөл түгээх -TO DO";
 			this.uo.ToolTip = "Зорилтот байгууллагыг сонгоод локал сервэрээс буцаах баримт, баримт, үлдэгдлийн м" +
 			"эдээллээ дамжуулж эхлэнэ.";
-			this.uo.Click += new System.EventHandler(xh);
+			this.uo.Click += new System.EventHandler(BtnCheckGuide_Click);
 			this.ug.Location = new System.Drawing.Point(12, 8);
 			this.ug.Name = "SendAllBtn";
 			this.ug.Size = new System.Drawing.Size(159, 69);
@@ -593,7 +578,7 @@ namespace QuaraTo
 			this.ug.Text = "Бүх үйлдлийг гүйцэтгэх";
 			this.ug.ToolTip = "Захиалга шинэчлэх, Өдрийн тооллого ба тайлан илгээх, Төхөөрөмжрүү үйл явц (зах" +
 			"иалга илгээх, өдрийн тооллого) дамжуулах үйлдлүүдийг хэрэгжүүлэх";
-			this.ug.Click += new System.EventHandler(xf);
+			this.ug.Click += new System.EventHandler(BtnJorList_Click);
 			// Anchored Top|Right, tw and tx keep their distance from the right edge if the panel's
 			// width changes.
 			this.tw.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
@@ -609,7 +594,7 @@ namespace QuaraTo
 			this.tx.Size = new System.Drawing.Size(100, 23);
 			this.tx.TabIndex = 0;
 			this.tx.Text = "Баримт шивэх";
-			this.tx.Click += new System.EventHandler(wv);
+			this.tx.Click += new System.EventHandler(ConfirmButton_Click);
 			this.us.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.us.Location = new System.Drawing.Point(143, 0);
 			this.us.MainView = this.ut;
@@ -829,12 +814,11 @@ namespace QuaraTo
 			// displayed.
 			this.vk.OptionsView.ShowFooter = true;
 			this.vk.OptionsView.ShowGroupPanel = false;
-			// RowStyle and CellValueChanged bind wt overloads. ShownEditor and HiddenEditor
-			// bracket each in-place edit with xd and xe.
-			this.vk.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(wt);
-			this.vk.HiddenEditor += new System.EventHandler(xe);
-			this.vk.ShownEditor += new System.EventHandler(xd);
-			this.vk.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(wt);
+			// ShownEditor and HiddenEditor bracket each in-place edit.
+			this.vk.RowStyle += new DevExpress.XtraGrid.Views.Grid.RowStyleEventHandler(DetailsView_RowStyle);
+			this.vk.HiddenEditor += new System.EventHandler(DetailsView_HiddenEditor);
+			this.vk.ShownEditor += new System.EventHandler(DetailsView_ShownEditor);
+			this.vk.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(DetailsView_CellValueChanged);
 			this.vl.AppearanceHeader.Options.UseTextOptions = true;
 			this.vl.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
 			this.vl.Caption = "Захиалга";
@@ -936,9 +920,9 @@ namespace QuaraTo
 			// two decimals. Display and edit formats match, so the value keeps its shape when
 			// editing starts.
 			this.vr.ShowDropDown = ShowDropDown.Never;
-			// Every change typed into vr passes through the wt overload for ChangingEventHandler
-			// before it is committed.
-			this.vr.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(wt);
+			// Every change typed into vr passes through TotalEdit_EditValueChanging before it is
+			// committed.
+			this.vr.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(TotalEdit_EditValueChanging);
 			this.vs.AppearanceHeader.Options.UseTextOptions = true;
 			this.vs.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
 			this.vs.Caption = "Захиалга үнийн дүн";
@@ -964,9 +948,6 @@ namespace QuaraTo
 			this.vt.Width = 110;
 			this.vu.AutoHeight = false;
 			this.vu.Name = "repositoryItemOrderDate";
-			// KeyDown and KeyPress of the order date cell editor both bind wv overloads.
-			this.vu.KeyDown += new System.Windows.Forms.KeyEventHandler(wv);
-			this.vu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(wv);
 			this.vv.AppearanceHeader.Options.UseTextOptions = true;
 			this.vv.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
 			this.vv.AppearanceHeader.TextOptions.WordWrap = WordWrap.Wrap;
@@ -996,13 +977,13 @@ namespace QuaraTo
 			this.vw.Name = "repositoryItemOrderIdOrderStatus";
 			this.vw.NullText = "";
 			this.vw.PopupWidth = 540;
-			// The chosen row's StatusName is written into the StatusName cell. wx runs before each
-			// change through its ChangingEventHandler overload, while the change can still be
-			// cancelled, and xm runs after it.
+			// The chosen row's StatusName is written into the StatusName cell. Its EditValueChanging
+			// handler runs before each change, while the change can still be cancelled, and its
+			// EditValueChanged handler runs after it.
 			this.vw.ValueMember = "StatusName";
-			this.vw.EditValueChanged += new System.EventHandler(xm);
-			this.vw.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(wx);
-			this.vw.KeyDown += new System.Windows.Forms.KeyEventHandler(wx);
+			this.vw.EditValueChanged += new System.EventHandler(gridView2_ColumnFilterChanged);
+			this.vw.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(repositoryItemSpinEdit1_EditValueChanging);
+			this.vw.KeyDown += new System.Windows.Forms.KeyEventHandler(gridView2_KeyDown);
 			this.vx.AppearanceCell.BackColor = Color.FromArgb(192, 255, 255);
 			this.vx.AppearanceCell.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Bold);
 			this.vx.AppearanceCell.Options.UseBackColor = true;
@@ -1034,8 +1015,7 @@ namespace QuaraTo
 			this.vy.Mask.EditMask = "n2";
 			this.vy.Name = "repositoryItemNeedAmount";
 			this.vy.ShowDropDown = ShowDropDown.Never;
-			// Changes in this editor go through the wu overload for ChangingEventHandler.
-			this.vy.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(wu);
+			this.vy.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(DiscountEdit_EditValueChanging);
 			this.vz.AppearanceHeader.Options.UseTextOptions = true;
 			this.vz.AppearanceHeader.TextOptions.HAlignment = HorzAlignment.Center;
 			this.vz.AppearanceHeader.TextOptions.WordWrap = WordWrap.Wrap;
@@ -1060,8 +1040,6 @@ namespace QuaraTo
 			this.wa.Mask.EditMask = "n2";
 			this.wa.Name = "repositoryItemOrderAmountValue";
 			this.wa.ShowDropDown = ShowDropDown.Never;
-			// Changes in this editor go through the wv overload for ChangingEventHandler.
-			this.wa.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(wv);
 			this.wb.AppearanceCell.BackColor = Color.FromArgb(255, 255, 192);
 			this.wb.AppearanceCell.Options.UseBackColor = true;
 			this.wb.AppearanceHeader.Options.UseTextOptions = true;
@@ -1097,12 +1075,9 @@ namespace QuaraTo
 			this.wc.Mask.EditMask = "n2";
 			this.wc.Name = "repositoryItemNeedAmountValue";
 			this.wc.ShowDropDown = ShowDropDown.Never;
-			// ButtonClick binds the wt overload taking ButtonPressedEventArgs. Changes, KeyDown
-			// and KeyPress all bind ww overloads.
-			this.wc.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(wt);
-			this.wc.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(ww);
-			this.wc.KeyDown += new System.Windows.Forms.KeyEventHandler(ww);
-			this.wc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(ww);
+			this.wc.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(repositoryItemButtonEdit1_ButtonPressed);
+			this.wc.KeyDown += new System.Windows.Forms.KeyEventHandler(gridView1_KeyDown);
+			this.wc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(gridView1_KeyPress);
 			this.wd.AppearanceCell.BackColor = Color.FromArgb(255, 255, 192);
 			this.wd.AppearanceCell.Options.UseBackColor = true;
 			this.wd.AppearanceHeader.Options.UseTextOptions = true;
@@ -1241,9 +1216,9 @@ namespace QuaraTo
 			this.wn.Visible = true;
 			this.wn.Width = 100;
 			// 200 ms between ticks. Enabled is never set in this method, so the timer stays
-			// stopped until something starts it. Each tick then calls xo.
+			// stopped until something starts it. Each tick then calls TimerTick.
 			this.wr.Interval = 200;
-			this.wr.Tick += new System.EventHandler(xo);
+			this.wr.Tick += new System.EventHandler(TimerTick);
 			// Sizes above are given for a 6 × 13 font unit. With Font scaling, locations and sizes
 			// grow in proportion on a system with a larger default font.
 			base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
@@ -1269,11 +1244,9 @@ namespace QuaraTo
 			base.Name = "_Main";
 			base.ShowIcon = false;
 			this.Text = "Дтс жагсаалтын бэлдэх v1.22.1023.01";
-			// Load and FormClosed bind wt overloads and Shown binds a wu overload, each picked by
-			// its delegate type.
-			base.FormClosed += new System.Windows.Forms.FormClosedEventHandler(wt);
-			base.Load += new System.EventHandler(wt);
-			base.Shown += new System.EventHandler(wu);
+			base.FormClosed += new System.Windows.Forms.FormClosedEventHandler(PMain_FormClosed);
+			base.Load += new System.EventHandler(PMain_Load);
+			base.Shown += new System.EventHandler(EnableCalcButton);
 			((System.ComponentModel.ISupportInitialize)(this.te.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.tg.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.ti.Properties)).EndInit();

@@ -1,0 +1,58 @@
+using System;
+using System.Reflection;
+using MySqlConnector;
+using PluginInterface;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace QuaraTo.Tests
+{
+    /// <summary>Sets the host stand-in's settings for the tests (the database on this machine) and reaches
+    /// the forms' members as their event handlers do.</summary>
+    static class Host
+    {
+        public static readonly string Db = Environment.GetEnvironmentVariable("QUARATO_DB")
+            ?? "Server=127.0.0.1;Port=3306;Database=quarato;User ID=quarato;Password=quarato;CharSet=utf8mb4";
+
+        public static void Reset()
+        {
+            FormPlugin.DBRes.ConnectionString = Db;
+            FormPlugin.DBRes.Params.Clear();
+            FormPlugin.UserID = 1;
+            FormPlugin.DefaultSettings.active_warehouse_id = 1;
+            FormPlugin.DefaultSettings.emdjor_Version = FormPlugin.DefaultSettings.EMDJOR_VERSION.EMD;
+            FormPlugin.DefaultSettings.is_enable_VAT = false;
+            EMD_Staffs.Actions.emd_receipt = null;
+        }
+
+        /// <summary>Runs SQL on the test database (to put rows in place).</summary>
+        public static void Sql(string text, params (string, object)[] values)
+        {
+            using (var conn = new MySqlConnection(Db))
+            using (var cmd = new MySqlCommand(text, conn))
+            {
+                foreach (var (name, value) in values) cmd.Parameters.AddWithValue(name, value);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object form, string name)
+        {
+            Type t = form.GetType();
+            for (; t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, All);
+                if (f != null) return (T)f.GetValue(form);
+                PropertyInfo p = t.GetProperty(name, All);
+                if (p != null) return (T)p.GetValue(form);
+            }
+            throw new MissingMemberException(form.GetType().Name, name);
+        }
+
+        public static object Call(object form, string name, params object[] args) =>
+            form.GetType().GetMethod(name, All).Invoke(form, args);
+    }
+}
