@@ -410,7 +410,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (GridControl == null || GridControl.MainView != this) return;
             GridControl.Footer.Visible = OptionsView.ShowFooter;
-            if (!OptionsView.ShowFooter) return;
+            if (!OptionsView.ShowFooter || GridControl.DataSource == null) return;
             var parts = new List<string>();
             foreach (GridColumn c in VisibleColumns)
                 foreach (GridSummaryItem item in c.Summary)
