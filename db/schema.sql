@@ -76,13 +76,14 @@ DROP PROCEDURE IF EXISTS sp_api_PatientList;
 CREATE PROCEDURE sp_api_PatientList()
   SELECT reg_no, name FROM patient ORDER BY name;
 
--- The patient's earlier sales of the receipt's first three medicines.
+-- The patient's earlier sales of the receipt's first three medicines (of every medicine when none is named).
 DROP PROCEDURE IF EXISTS sp_api_SalesZaavarEmch;
 CREATE PROCEDURE sp_api_SalesZaavarEmch(IN sProvince VARCHAR(200), IN sNorm VARCHAR(200), IN sInstruction VARCHAR(200),
                                         IN RegNo VARCHAR(50), IN receiptNumber VARCHAR(50))
   SELECT ReceiptNo, PosNo, ReceiptDate, ReceiptType, OrderAmount, NeedAmount, CurrDayTtd, item_name
   FROM sales
-  WHERE reg_no = RegNo AND item_name IN (sProvince, sNorm, sInstruction)
+  WHERE reg_no = RegNo
+    AND (COALESCE(sProvince, sNorm, sInstruction) IS NULL OR item_name IN (sProvince, sNorm, sInstruction))
     AND (receiptNumber IS NULL OR ReceiptNo <> receiptNumber)
   ORDER BY ReceiptDate DESC;
 

@@ -216,7 +216,7 @@ namespace DevExpress.XtraGrid.Views.Base
             Grid?.InvalidateRow(rowHandle);
         }
 
-        public void RefreshData() { Grid?.Refresh(); UpdateSummary(); }
+        public virtual void RefreshData() { Grid?.Refresh(); UpdateSummary(); }
         public virtual void UpdateSummary() { }
 
         /// <summary>Opens the focused cell's editor (the column's ColumnEdit, else a text editor) over the cell.</summary>
@@ -227,9 +227,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (Grid == null || column == null || row < 0 || ActiveEditor != null) return;
             if (!OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly) return;
             DataRow data = GetDataRow(row);
-            if (data == null || !data.Table.Columns.Contains(column.FieldName)) return;
+            if (data == null) return;
             BaseEdit editor = (column.ColumnEdit ?? new RepositoryItemTextEdit()).CreateEditor();
-            editor.SetValueSilently(data[column.FieldName]);
+            editor.SetValueSilently(GetRowCellValue(row, column.FieldName));
             DataGridViewColumn gridColumn = Grid.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == column);
             editor.Bounds = Grid.GetCellDisplayRectangle(gridColumn.Index, row, false);
             editor.KeyDown += (s, e) =>
@@ -250,7 +250,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ActiveEditor == null) return;
             DataRow data = GetDataRow(editRow);
             object value = ActiveEditor.EditValue ?? DBNull.Value;
-            if (data != null && !Equals(data[editColumn.FieldName], value))
+            if (data != null && data.Table.Columns.Contains(editColumn.FieldName) && !Equals(data[editColumn.FieldName], value))
             {
                 try { data[editColumn.FieldName] = value; }
                 catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is InvalidCastException) { return; }
@@ -373,7 +373,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (OptionsView.EnableAppearanceOddRow && !Appearance.OddRow.BackColor.IsEmpty)
                 grid.AlternatingRowsDefaultCellStyle.BackColor = Appearance.OddRow.BackColor;
             grid.DataSource = GridControl.DataSource;
+            RefreshMerges();
             UpdateSummary();
+        }
+
+        readonly HashSet<(GridColumn, int)> merged = new HashSet<(GridColumn, int)>();
+
+        /// <summary>Works out which cells merge with the one above, where the view allows merging.</summary>
+        void RefreshMerges()
+        {
+            merged.Clear();
+            if (!OptionsView.AllowCellMerge) return;
+            foreach (GridColumn c in VisibleColumns)
+                for (int row = 1; row < RowCount; row++)
+                    if (Merged(c, row - 1, row)) merged.Add((c, row));
         }
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -384,7 +397,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Value = column.DisplayFormat.Format(e.Value);
                 e.FormattingApplied = true;
             }
-            if (OptionsView.AllowCellMerge && e.RowIndex > 0 && Merged(column, e.RowIndex - 1, e.RowIndex))
+            if (merged.Contains((column, e.RowIndex)))
             {
                 e.Value = string.Empty;
                 e.FormattingApplied = true;
@@ -394,6 +407,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!style.Appearance.BackColor.IsEmpty && (style.HighPriority || column.AppearanceCell.BackColor.IsEmpty))
                 e.CellStyle.BackColor = style.Appearance.BackColor;
         }
+
+        public override void RefreshData() { RefreshMerges(); base.RefreshData(); }
 
         /// <summary>Whether a cell merges with the one above: CellMerge decides, else equal values.</summary>
         internal bool Merged(GridColumn column, int rowHandle1, int rowHandle2)

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 using System.Reflection;
 using MySqlConnector;
 using PluginInterface;
@@ -35,6 +38,38 @@ namespace QuaraTo.Tests
                 conn.Open();
                 cmd.ExecuteNonQuery();
             }
+        }
+
+        /// <summary>Runs the action; each window it opens is handed to answer once it shows (answer closes
+        /// it, or returns null to leave it), and the windows' texts (a message box's message) are returned.</summary>
+        public static List<string> Answering(Action action, Func<Form, DialogResult?> answer)
+        {
+            var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || !seen.Add(f)) continue;
+                    FieldInfo message = f.GetType().GetField("msgbox_text", All);
+                    texts.Add(message != null ? (string)message.GetValue(f) : f.Text);
+                    DialogResult? result = answer(f);
+                    if (result != null) { f.DialogResult = result.Value; f.Close(); }
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        /// <summary>Shows the form (its Load runs) and lets it handle its pending messages (Shown runs).</summary>
+        public static T Opened<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
         }
 
         const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
