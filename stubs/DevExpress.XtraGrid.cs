@@ -420,12 +420,29 @@ namespace DevExpress.XtraGrid.Views.Grid
             return Equals(GetRowCellValue(rowHandle1, column.FieldName), GetRowCellValue(rowHandle2, column.FieldName));
         }
 
-        /// <summary>Recomputes the footer: each column's Count, Sum and Custom summary items.</summary>
+        bool summaryPending;
+
+        /// <summary>Has the footer recomputed, once the grid's messages are next handled.</summary>
         public override void UpdateSummary()
         {
             if (GridControl == null || GridControl.MainView != this) return;
             GridControl.Footer.Visible = OptionsView.ShowFooter;
-            if (!OptionsView.ShowFooter || GridControl.DataSource == null) return;
+            if (!OptionsView.ShowFooter || GridControl.DataSource == null || summaryPending) return;
+            summaryPending = true;
+            if (GridControl.IsHandleCreated) GridControl.BeginInvoke((Action)CalculateFooter);
+            else GridControl.HandleCreated += FooterOnHandle;
+        }
+
+        void FooterOnHandle(object sender, EventArgs e)
+        {
+            GridControl.HandleCreated -= FooterOnHandle;
+            GridControl.BeginInvoke((Action)CalculateFooter);
+        }
+
+        /// <summary>The footer: each column's Count, Sum and Custom summary items.</summary>
+        void CalculateFooter()
+        {
+            summaryPending = false;
             var parts = new List<string>();
             foreach (GridColumn c in VisibleColumns)
                 foreach (GridSummaryItem item in c.Summary)

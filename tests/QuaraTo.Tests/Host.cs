@@ -19,6 +19,7 @@ namespace QuaraTo.Tests
 
         public static void Reset()
         {
+            Errors.Clear();
             FormPlugin.DBRes.ConnectionString = Db;
             FormPlugin.DBRes.Params.Clear();
             FormPlugin.UserID = 1;
@@ -63,6 +64,25 @@ namespace QuaraTo.Tests
             finally { timer.Stop(); timer.Dispose(); }
             return texts;
         }
+
+        /// <summary>Exceptions the forms' event handlers threw while a window was open, as the host's loop gets them.</summary>
+        public static readonly List<Exception> Errors = new List<Exception>();
+
+        static Host()
+        {
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+            Application.ThreadException += (s, e) => Errors.Add(e.Exception);
+        }
+
+        /// <summary>Answers a save dialog with the file name it proposes.</summary>
+        public static DialogResult? Save(Form dialog)
+        {
+            foreach (Control c in Descendants(dialog))
+                if (c is Button b && (b.Text.Contains("Save") || b.Text.Contains("Open"))) { b.PerformClick(); return null; }
+            return DialogResult.Cancel;
+        }
+
+        static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
 
         /// <summary>Shows the form (its Load runs) and lets it handle its pending messages (Shown runs).</summary>
         public static T Opened<T>(T form) where T : Form

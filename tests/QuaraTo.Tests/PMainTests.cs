@@ -93,6 +93,243 @@ namespace QuaraTo.Tests
             }
         }
 
+        [Fact]
+        public void EditingATotalOnAFlaggedLineDerivesTheUnitPriceAndTheDiscountThePayable()
+        {
+            using (PMain form = Open())
+            {
+                Actions.emd_receipt = new EMD_Receipt { receiptType = 1 };
+                DataRow line = Line(form, 2m, 0m);
+                Host.Get<BandedGridView>(form, "bandedGridView1").FocusedRowHandle = 0;
+                Host.Get<RepositoryItemCalcEdit>(form, "repositoryItemCalcEdit1").CreateEditor().EditValue = 30m;
+                Assert.Equal(15m, line[r.bw(1371343126)]);
+                Assert.Equal(30m, line[r.bw(1371359206)]);
+                Host.Get<RepositoryItemCalcEdit>(form, "repositoryItemCalcEdit2").CreateEditor().EditValue = 5m;
+                Assert.Equal(25m, line[r.bw(1371359206)]);
+            }
+        }
+
+        [Fact]
+        public void EditingATotalOutsideReceiptTypeOneKeepsThePayable()
+        {
+            using (PMain form = Open())
+            {
+                Actions.emd_receipt = new EMD_Receipt { receiptType = 2 };
+                DataRow line = Line(form, 4m, 0m);
+                line[r.bw(1371359206)] = 9m;
+                Host.Get<BandedGridView>(form, "bandedGridView1").FocusedRowHandle = 0;
+                Host.Get<RepositoryItemCalcEdit>(form, "repositoryItemCalcEdit1").CreateEditor().EditValue = 20m;
+                Assert.Equal(5m, line[r.bw(1371343126)]);
+                Assert.Equal(9m, line[r.bw(1371359206)]);
+                // A discount on such a line leaves the payable too.
+                Host.Get<RepositoryItemCalcEdit>(form, "repositoryItemCalcEdit2").CreateEditor().EditValue = 5m;
+                Assert.Equal(9m, line[r.bw(1371359206)]);
+            }
+        }
+
+        [Fact]
+        public void ClearingALinesAggregateZeroesItsPricesAndResetsTheMultiplier()
+        {
+            using (PMain form = Open())
+            {
+                Actions.emd_receipt = new EMD_Receipt { receiptType = 2 };
+                DataRow line = Line(form, 2m, 30m);
+                line[r.bw(1371359169)] = 3m;
+                line[r.bw(1371359116)] = 4;
+                Host.Get<BandedGridView>(form, "bandedGridView1").FocusedRowHandle = 0;
+                BaseEdit aggregate = Host.Get<RepositoryItemLookUpEdit>(form, "repositoryItemLookUpEdit2").CreateEditor();
+                aggregate.EditValue = DBNull.Value;
+                Assert.Equal(DBNull.Value, line[r.bw(1371359116)]);
+                Assert.Equal(0m, line[r.bw(1371343210)]);
+                Assert.Equal(1m, line[r.bw(1371359169)]);
+            }
+        }
+
+        [Fact]
+        public void ALockedLineIsGreyAndClosesItsEditor()
+        {
+            using (PMain form = Open())
+            {
+                DataRow line = Line(form, 1m, 1m);
+                line[r.bw(1371341013)] = 1;
+                BandedGridView view = Host.Get<BandedGridView>(form, "bandedGridView1");
+                var style = new RowStyleEventArgs(0);
+                Host.Call(form, "DetailsView_RowStyle", view, style);
+                Assert.Equal(Color.LightGray, style.Appearance.BackColor);
+                view.FocusedRowHandle = 0;
+                view.FocusedColumn = view.VisibleColumns[3];
+                view.ShowEditor();
+                Assert.Null(view.ActiveEditor);
+            }
+        }
+
+        [Fact]
+        public void TypingAQuantityOpensTheQuantityDialogWhichWritesBackOnOk()
+        {
+            using (PMain form = Open())
+            {
+                Actions.emd_receipt = new EMD_Receipt();
+                Actions.emd_receipt.receiptDetails.Add(new EMD_ReceiptDetail { tbltName = "Парацетамол", tbltSize = 20 });
+                Line(form, 1m, 1m);
+                BaseEdit quantity = Host.Get<RepositoryItemCalcEdit>(form, "repositoryItemCalcEdit4").CreateEditor();
+                var texts = Host.Answering(() => quantity.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(quantity, new object[] { new KeyEventArgs(Keys.D5) }),
+                    f =>
+                    {
+                        var view = (GridView)f.Controls.OfType<GridControl>().First().MainView;
+                        view.SetRowCellValue(0, "tbltSize", 30m);
+                        f.Controls.OfType<Panel>().First().Controls.OfType<SimpleButton>().First().PerformClick();
+                        return null;
+                    });
+                Assert.Single(texts);
+                Assert.Equal(30m, Actions.emd_receipt.receiptDetails[0].tbltSize);
+            }
+        }
+
+        [Fact]
+        public void ConfirmingWithNoReceiptSaysSo()
+        {
+            using (PMain form = Open())
+            {
+                var texts = Host.Answering(() => Host.Get<SimpleButton>(form, "simpleButton1").PerformClick(), f => DialogResult.OK);
+                Assert.Equal(new[] { r.bw(1371364283) }, texts);
+                Assert.NotEqual(DialogResult.OK, form.DialogResult);
+            }
+        }
+
+        [Theory]
+        [InlineData("1236", true)]
+        [InlineData("1230", false)]
+        [InlineData("12345670", true)]
+        [InlineData("12345674", false)]
+        public void APrescriptionCodeCarriesItsCheckDigit(string code, bool valid)
+        {
+            using (var form = new PMain())
+            {
+                Assert.Equal(valid, Host.Call(form, "IsValidReg", code, code.Length));
+            }
+        }
+
+        [Theory]
+        [InlineData("УБ99112233", true)]
+        [InlineData("1234567", true)]
+        [InlineData("УБ9911223", false)]
+        [InlineData("AB99112233", false)]
+        public void ARegisterNumberIsACitizensOrAnOrganisations(string regNo, bool valid)
+        {
+            using (var form = new PMain())
+            {
+                Assert.Equal(valid, Host.Call(form, "CheckRegno", regNo));
+            }
+        }
+
+        [Fact]
+        public void AnOffendingFieldFlashesThreeTimesAndTheTimerStops()
+        {
+            using (PMain form = Open())
+            {
+                TextEdit field = Host.Get<TextEdit>(form, "textEdit14");
+                Host.Call(form, "WarningBack", field);
+                System.Windows.Forms.Timer timer = Host.Get<System.Windows.Forms.Timer>(form, "timer1");
+                Assert.True(timer.Enabled);
+                var colours = Enumerable.Range(0, 7).Select(_ => { Host.Call(form, "TimerTick", timer, EventArgs.Empty); return field.BackColor; }).ToList();
+                Assert.Equal(new[] { Color.Yellow, Color.White, Color.Yellow, Color.White, Color.Yellow, Color.White, Color.White }, colours);
+                Assert.False(timer.Enabled);
+            }
+        }
+
+        [Fact]
+        public void TheBuyerTypeShowsOrHidesTheBuyersLabel()
+        {
+            using (PMain form = Open())
+            {
+                LookUpEdit who = Host.Get<LookUpEdit>(form, "c_WhouseParent");
+                who.EditValue = 2;
+                Assert.True(Host.Get<LabelControl>(form, "labelControl11").Visible);
+                who.EditValue = 1;
+                Assert.False(Host.Get<LabelControl>(form, "labelControl11").Visible);
+            }
+        }
+
+        [Fact]
+        public void EnterInTheAggregateEditorMovesToTheSeventhColumn()
+        {
+            using (PMain form = Open())
+            {
+                Line(form, 1m, 1m);
+                BandedGridView view = Host.Get<BandedGridView>(form, "bandedGridView1");
+                view.FocusedRowHandle = 0;
+                BaseEdit aggregate = Host.Get<RepositoryItemLookUpEdit>(form, "repositoryItemLookUpEdit2").CreateEditor();
+                aggregate.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(aggregate, new object[] { new KeyEventArgs(Keys.Return) });
+                // -1 is what the aggregate handler takes an empty old value for, so no aggregate is applied.
+                aggregate.EditValue = -1;
+                Assert.Same(view.VisibleColumns[6], view.FocusedColumn);
+                Assert.NotNull(view.ActiveEditor);
+            }
+        }
+
+        [Fact]
+        public void TheButtonsOpenTheirWindows()
+        {
+            using (PMain form = Open())
+            {
+                Host.Get<TextEdit>(form, "textEdit11").EditValue = Patient;
+                var opened = new System.Collections.Generic.List<Form>();
+                foreach (string button in new[] { "simpleButton17", "simpleButton18", "simpleButton3", "simpleButton20", "simpleButton5" })
+                    Host.Answering(() => Host.Get<SimpleButton>(form, button).PerformClick(), f => { opened.Add(f); return DialogResult.Cancel; });
+                Assert.IsType<FND_JorList>(opened[0]);
+                Assert.IsType<FND_JorCheckZaavar>(opened[1]);
+                Assert.IsType<FND_ItemList>(opened[2]);
+                Assert.Equal(Patient, Assert.IsType<FTulburCheckDaatguulagch>(opened[3]).tbRegno.Text);
+                Assert.IsType<FDaatguulagchid>(opened[4]);
+                // No manual is installed beside the program, and the button says so.
+                Assert.Equal(r.bw(1371372029), Host.Answering(() => Host.Get<SimpleButton>(form, "simpleButton19").PerformClick(), f => DialogResult.OK).Single());
+            }
+        }
+
+        [Fact]
+        public void TheJsonExportSavesTheReceiptIndented()
+        {
+            using (PMain form = Open())
+            {
+                Actions.emd_receipt = Actions.EMD3_ReadJson(ReceiptJson("R4"), true);
+                string path = Path.Combine(Path.GetTempPath(), "R4-export");
+                File.Delete(path + ".json");
+                Host.Get<TextEdit>(form, "textEdit1").EditValue = path;
+                Host.Answering(() => Host.Get<SimpleButton>(form, "simpleButton4").PerformClick(), Host.Save);
+                path += ".json";
+                Assert.Contains(Environment.NewLine + "  \"receiptNumber\": \"R4\"", File.ReadAllText(path));
+            }
+        }
+
+        [Fact]
+        public void TheContextMenuAddsRemovesAndShowsLines()
+        {
+            using (PMain form = Open())
+            {
+                ContextMenuStrip menu = form.ContextMenuStrip;
+                menu.Items[0].PerformClick();
+                menu.Items[0].PerformClick();
+                Assert.Equal(2, Details(form).Rows.Count);
+                Details(form).Rows[1][r.bw(1371359081)] = "Парацетамол";
+                Host.Get<BandedGridView>(form, "bandedGridView1").FocusedRowHandle = 1;
+                string info = Host.Answering(() => menu.Items[3].PerformClick(), f => DialogResult.OK).Single();
+                Assert.Contains(r.bw(1371359081) + ": Парацетамол", info);
+                menu.Items[1].PerformClick();
+                Assert.Equal(1, Details(form).Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void ClosingWithoutOkDropsTheReceipt()
+        {
+            PMain form = Open();
+            Actions.emd_receipt = new EMD_Receipt();
+            form.Close();
+            Assert.Null(Actions.emd_receipt);
+        }
+
         static DialogResult Answer(Form f, string text)
         {
             f.Controls.OfType<TextBox>().First().Text = text;
