@@ -87,7 +87,7 @@ CREATE PROCEDURE sp_api_SalesZaavarEmch(IN sProvince VARCHAR(200), IN sNorm VARC
     AND (receiptNumber IS NULL OR ReceiptNo <> receiptNumber)
   ORDER BY ReceiptDate DESC;
 
--- Prescriptions by date, warehouse (NULL: all), long-term flag, receipt type (NULL: all); timed-out
+-- Prescriptions by date, warehouse (NULL or 0: all), long-term flag, receipt type (NULL or 0: all); timed-out
 -- ones only when asked for.
 DROP PROCEDURE IF EXISTS getJorData;
 CREATE PROCEDURE getJorData(IN if_date_start DATETIME, IN if_date_end DATETIME, IN if_emch_id INT,
@@ -95,9 +95,9 @@ CREATE PROCEDURE getJorData(IN if_date_start DATETIME, IN if_date_end DATETIME, 
   SELECT id, receipt_number, patient_reg_no, warehouse_id, receipt_type, is_long_term, is_timedout, bill_id, created, amount
   FROM jor
   WHERE DATE(created) BETWEEN DATE(if_date_start) AND DATE(if_date_end)
-    AND (if_emch_id IS NULL OR warehouse_id = if_emch_id)
+    AND (COALESCE(if_emch_id, 0) = 0 OR warehouse_id = if_emch_id)
     AND is_long_term = COALESCE(if_is_urt_hugatsaatemsupp, 0)
-    AND (if_camera_tarif_type_id IS NULL OR receipt_type = if_camera_tarif_type_id)
+    AND (COALESCE(if_camera_tarif_type_id, 0) = 0 OR receipt_type = if_camera_tarif_type_id)
     AND (NOT is_timedout OR COALESCE(if_is_camera_machine, 0))
   ORDER BY created;
 
@@ -108,9 +108,9 @@ CREATE PROCEDURE selectDataJsonStatisticsAndTransactions(IN if_date_start DATETI
   SELECT j.id, j.receipt_number, j.created, j.amount, e.nd_json
   FROM jor j LEFT JOIN emd_receipt e ON e.receipt_number = j.receipt_number
   WHERE DATE(j.created) BETWEEN DATE(if_date_start) AND DATE(if_date_end)
-    AND (if_emch_id IS NULL OR j.warehouse_id = if_emch_id)
+    AND (COALESCE(if_emch_id, 0) = 0 OR j.warehouse_id = if_emch_id)
     AND j.is_long_term = COALESCE(if_is_urt_hugatsaatemsupp, 0)
-    AND (if_camera_tarif_type_id IS NULL OR j.receipt_type = if_camera_tarif_type_id)
+    AND (COALESCE(if_camera_tarif_type_id, 0) = 0 OR j.receipt_type = if_camera_tarif_type_id)
     AND (NOT j.is_timedout OR COALESCE(if_is_camera_machine, 0))
   ORDER BY j.created;
 
@@ -121,8 +121,8 @@ CREATE PROCEDURE getEMDData(IN if_date_start DATETIME, IN if_date_end DATETIME, 
   SELECT j.id, j.receipt_number, j.patient_reg_no, j.created, l.item_name, l.qty, l.price, l.discount, l.qty * l.price AS amount
   FROM jor j JOIN jor_line l ON l.jor_id = j.id
   WHERE DATE(j.created) BETWEEN DATE(if_date_start) AND DATE(if_date_end)
-    AND (if_emch_type_id IS NULL OR j.warehouse_id = if_emch_type_id)
-    AND (if_camera_tarif_type_id IS NULL OR j.receipt_type = if_camera_tarif_type_id)
+    AND (COALESCE(if_emch_type_id, 0) = 0 OR j.warehouse_id = if_emch_type_id)
+    AND (COALESCE(if_camera_tarif_type_id, 0) = 0 OR j.receipt_type = if_camera_tarif_type_id)
     AND (NOT j.is_timedout OR COALESCE(if_is_camera_machine, 0))
   ORDER BY j.id;
 

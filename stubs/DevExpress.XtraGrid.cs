@@ -373,7 +373,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (OptionsView.EnableAppearanceOddRow && !Appearance.OddRow.BackColor.IsEmpty)
                 grid.AlternatingRowsDefaultCellStyle.BackColor = Appearance.OddRow.BackColor;
             grid.DataSource = GridControl.DataSource;
-            RefreshMerges();
+            mergesPending = true;
             UpdateSummary();
         }
 
@@ -408,7 +408,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.CellStyle.BackColor = style.Appearance.BackColor;
         }
 
-        public override void RefreshData() { RefreshMerges(); base.RefreshData(); }
+        public override void RefreshData() { mergesPending = true; base.RefreshData(); }
 
         /// <summary>Whether a cell merges with the one above: CellMerge decides, else equal values.</summary>
         internal bool Merged(GridColumn column, int rowHandle1, int rowHandle2)
@@ -420,29 +420,43 @@ namespace DevExpress.XtraGrid.Views.Grid
             return Equals(GetRowCellValue(rowHandle1, column.FieldName), GetRowCellValue(rowHandle2, column.FieldName));
         }
 
-        bool summaryPending;
+        bool layoutPending, mergesPending;
 
-        /// <summary>Has the footer recomputed, once the grid's messages are next handled.</summary>
+        /// <summary>Has the merged cells (after a new binding) and the footer worked out, once the grid's
+        /// messages are next handled.</summary>
         public override void UpdateSummary()
         {
-            if (GridControl == null || GridControl.MainView != this) return;
-            GridControl.Footer.Visible = OptionsView.ShowFooter;
-            if (!OptionsView.ShowFooter || GridControl.DataSource == null || summaryPending) return;
-            summaryPending = true;
-            if (GridControl.IsHandleCreated) GridControl.BeginInvoke((Action)CalculateFooter);
-            else GridControl.HandleCreated += FooterOnHandle;
+            if (GridControl == null || GridControl.MainView != this || GridControl.DataSource == null || layoutPending) return;
+            layoutPending = true;
+            if (GridControl.IsHandleCreated) StartLayout();
+            else GridControl.HandleCreated += LayoutOnHandle;
         }
 
-        void FooterOnHandle(object sender, EventArgs e)
+        void LayoutOnHandle(object sender, EventArgs e)
         {
-            GridControl.HandleCreated -= FooterOnHandle;
-            GridControl.BeginInvoke((Action)CalculateFooter);
+            GridControl.HandleCreated -= LayoutOnHandle;
+            StartLayout();
+        }
+
+        void StartLayout()
+        {
+            var timer = new Timer { Interval = 1 };
+            timer.Tick += (s, e) => { timer.Dispose(); Layout(); };
+            timer.Start();
+        }
+
+        void Layout()
+        {
+            layoutPending = false;
+            if (mergesPending) { mergesPending = false; RefreshMerges(); GridControl.Grid.Invalidate(); }
+            CalculateFooter();
         }
 
         /// <summary>The footer: each column's Count, Sum and Custom summary items.</summary>
         void CalculateFooter()
         {
-            summaryPending = false;
+            GridControl.Footer.Visible = OptionsView.ShowFooter;
+            if (!OptionsView.ShowFooter) return;
             var parts = new List<string>();
             foreach (GridColumn c in VisibleColumns)
                 foreach (GridSummaryItem item in c.Summary)

@@ -137,7 +137,7 @@ namespace PluginInterface
             report.CreateDocument();
             using (var f = new Form { Text = report.Name, Width = 800, Height = 500 })
             {
-                f.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = report.DataSource, ReadOnly = true });
+                f.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = report.DataSource, ReadOnly = true, AllowUserToAddRows = false });
                 f.ShowDialog(this);
             }
         }

@@ -84,6 +84,17 @@ namespace QuaraTo.Tests
 
         static IEnumerable<Control> Descendants(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
 
+        /// <summary>Lets the windows handle their pending messages and timers, as the host's loop would,
+        /// keeping what their handlers throw in Errors.</summary>
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                System.Threading.Thread.Sleep(20);
+                try { Application.DoEvents(); } catch (Exception e) { Errors.Add(e); }
+            }
+        }
+
         /// <summary>Shows the form (its Load runs) and lets it handle its pending messages (Shown runs).</summary>
         public static T Opened<T>(T form) where T : Form
         {
