@@ -356,6 +356,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Scroll += (s, e) => CloseEditor();
             }
             grid.Columns.Clear();
+            DataTable table = GridControl.DataSource as DataTable ?? (GridControl.DataSource as DataView)?.Table;
+            // A view given no columns makes one for each column of its data, as it is bound.
+            if (Columns.Count == 0 && table != null)
+                foreach (DataColumn d in table.Columns) Columns.Add(new GridColumn { FieldName = d.ColumnName, Caption = d.ColumnName, Visible = true, Width = 100 });
             foreach (GridColumn c in VisibleColumns)
             {
                 c.View = this;

@@ -53,6 +53,8 @@ namespace QuaraTo.Tests
             using (PMain form = Open())
             {
                 Assert.Equal(29, Details(form).Columns.Count);
+                // A failed fill leaves its table, empty.
+                Assert.Equal(0, Host.Get<DataSet>(form, "ds").Tables[r.bw(1371358350)].Rows.Count);
                 // The item list comes from a hidden procedure name, so it stays empty and the label says so.
                 Assert.Equal(r.bw(1371363686), Host.Get<LabelControl>(form, "labelControl14").Text);
                 Assert.Equal(1, Host.Get<LookUpEdit>(form, "c_WhouseParent").EditValue);
