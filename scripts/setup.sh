@@ -15,8 +15,9 @@ if [ ${#need[@]} -gt 0 ]; then
 fi
 
 export DISPLAY="${DISPLAY:-:99}"
-if ! xdpyinfo -display "$DISPLAY" >/dev/null 2>&1 && ! [ -e "/tmp/.X11-unix/X${DISPLAY#:}" ]; then
-  Xvfb "$DISPLAY" -screen 0 1280x900x24 >/dev/null 2>&1 &
+if [ "$DISPLAY" = ":99" ] && ! pgrep -f "Xvfb :99" >/dev/null; then
+  rm -f /tmp/.X11-unix/X99 /tmp/.X99-lock
+  Xvfb :99 -screen 0 1280x900x24 >/dev/null 2>&1 &
   sleep 1
 fi
 
