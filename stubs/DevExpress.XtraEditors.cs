@@ -269,10 +269,26 @@ namespace DevExpress.XtraEditors
 
     public class TextEdit : BaseEdit
     {
+        /// <summary>The grey NullText (for no value) or NullValuePrompt shown over the empty box.</summary>
+        readonly Label prompt = new Label { ForeColor = SystemColors.GrayText, BackColor = Color.Transparent, AutoSize = true, Location = new Point(3, 3), Visible = false };
+
         public TextEdit() : this(new RepositoryItemTextEdit()) { }
         public TextEdit(RepositoryItem properties, RepositoryItem events = null) : base(properties, new TextBox { BorderStyle = BorderStyle.FixedSingle }, events)
         {
-            Inner.TextChanged += (s, e) => UserChanged(Inner.Text);
+            Inner.TextChanged += (s, e) => { UserChanged(Inner.Text); ShowPrompt(); };
+            Inner.GotFocus += (s, e) => ShowPrompt();
+            Inner.LostFocus += (s, e) => ShowPrompt();
+            prompt.Click += (s, e) => Inner.Focus();
+            Inner.Controls.Add(prompt);
+        }
+
+        void ShowPrompt()
+        {
+            bool empty = Inner.Text.Length == 0 && !Inner.Focused;
+            string text = EditValue == null ? item.NullText : string.Empty;
+            if (item.NullValuePrompt.Length > 0 && (EditValue == null || item.NullValuePromptShowForEmptyValue)) text = item.NullValuePrompt;
+            prompt.Text = text;
+            prompt.Visible = empty && text.Length > 0;
         }
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)item;
         protected TextBox Box => (TextBox)Inner;
@@ -280,12 +296,14 @@ namespace DevExpress.XtraEditors
         {
             base.ApplyProperties();
             Box.ReadOnly = item.ReadOnly;
+            ShowPrompt();
             if (!BackColor.IsEmpty && item.Appearance.BackColor.IsEmpty) Box.BackColor = BackColor;
         }
         protected override void ShowValue(object value)
         {
             string s = value == null || value is DBNull ? string.Empty : item.DisplayFormat.Format(value);
             if (Box.Text != s) Box.Text = s;
+            ShowPrompt();
         }
     }
 

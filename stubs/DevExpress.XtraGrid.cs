@@ -342,6 +342,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomSummaryEventHandler CustomSummaryCalculate;
 
         protected virtual string HeaderOf(GridColumn c) => c.Caption;
+        protected virtual int HeaderLines => 1;
 
         internal override void Bind()
         {
@@ -373,6 +374,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Columns.Add(column);
             }
             foreach (GridColumn c in Columns) c.View = this;
+            grid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+            grid.ColumnHeadersHeight = Math.Max(ColumnPanelRowHeight, HeaderLines * 17 + 6);
             if (OptionsView.ColumnAutoWidth) grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             if (OptionsView.EnableAppearanceOddRow && !Appearance.OddRow.BackColor.IsEmpty)
                 grid.AlternatingRowsDefaultCellStyle.BackColor = Appearance.OddRow.BackColor;
@@ -551,6 +554,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
                 return list;
             }
         }
+
+        protected override int HeaderLines => 2;
 
         protected override string HeaderOf(GridColumn c)
         {
