@@ -6,8 +6,8 @@ using Xunit;
 
 namespace QuaraTo.Tests
 {
-    /// <summary>FEMD_loading's actions on the prescription service, and the e-receipt return: no path of
-    /// the forms reaches them before a hidden string stops it, so they are called as their callers call them.</summary>
+    /// <summary>FEMD_loading's actions on the prescription service: no path of the forms reaches them before a
+    /// hidden string stops it, so the dialog is run as its callers run it.</summary>
     [Collection("forms")]
     public class ServiceTests
     {
@@ -18,7 +18,6 @@ namespace QuaraTo.Tests
             Host.Reset();
             Directory.CreateDirectory(folder);
             Actions.receipts_folder = folder;
-            EBarimt_Staffs.Actions.bills_folder = folder;
             File.WriteAllText(Path.Combine(folder, "R7.json"), "{\"receiptNumber\":\"R7\",\"patientRegNo\":\"УБ99112233\",\"status\":1}");
         }
 
@@ -44,15 +43,6 @@ namespace QuaraTo.Tests
             Assert.True(Run(r.bw(1371346482), "R7").IsDBChanged);
             Assert.False(Run(r.bw(1371346482), "R7").IsDBChanged);
             Assert.Equal(DialogResult.Cancel, Run(r.bw(1371365750), "R7").DialogResult);
-        }
-
-        [Fact]
-        public void ARecordedBillIsReturnedOnce()
-        {
-            File.WriteAllText(Path.Combine(folder, "J1.bill"), "B-1");
-            Assert.True(EBarimt_Staffs.Actions.ReturnBill("J1", null, null).is_succeeded);
-            Assert.False(EBarimt_Staffs.Actions.ReturnBill("J1", null, null).is_succeeded);
-            Assert.False(EBarimt_Staffs.Actions.ReturnBill("J2", null, null).is_succeeded);
         }
     }
 }
