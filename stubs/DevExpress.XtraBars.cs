@@ -26,7 +26,7 @@ namespace DevExpress.XtraBars
     }
 
     public class BarButtonItem : BarItem { }
-    public class BarCheckItem : BarItem { public bool Checked { get; set; } }
+    public class BarCheckItem : BarItem { }
 
     public class BarDockControl : Control
     {

@@ -67,7 +67,6 @@ namespace DevExpress.XtraGrid.Columns
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
-        public bool ReadOnly { get; set; }
         public bool AllowMove { get; set; } = true;
         public DefaultBoolean AllowSort { get; set; }
         public DefaultBoolean AllowMerge { get; set; }
@@ -225,7 +224,7 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn column = FocusedColumn;
             int row = FocusedRowHandle;
             if (Grid == null || column == null || row < 0 || ActiveEditor != null) return;
-            if (!OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit || column.OptionsColumn.ReadOnly) return;
+            if (!OptionsBehavior.Editable || !column.OptionsColumn.AllowEdit) return;
             DataRow data = GetDataRow(row);
             if (data == null) return;
             BaseEdit editor = (column.ColumnEdit ?? new RepositoryItemTextEdit()).CreateEditor();
@@ -285,7 +284,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
     {
         public int RowHandle { get; internal set; } = Base.ColumnView.InvalidRowHandle;
         public bool InRow => RowHandle >= 0;
-        public bool InRowCell { get; internal set; }
     }
 }
 
@@ -515,7 +513,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var info = new ViewInfo.GridHitInfo();
             if (GridControl == null) return info;
             DataGridView.HitTestInfo hit = GridControl.Grid.HitTest(p.X, p.Y);
-            if (hit.Type == DataGridViewHitTestType.Cell) { info.RowHandle = hit.RowIndex; info.InRowCell = true; }
+            if (hit.Type == DataGridViewHitTestType.Cell) info.RowHandle = hit.RowIndex;
             return info;
         }
     }
