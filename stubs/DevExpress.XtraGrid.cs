@@ -361,7 +361,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 foreach (DataColumn d in table.Columns) Columns.Add(new GridColumn { FieldName = d.ColumnName, Caption = d.ColumnName, Visible = true, Width = 100 });
             foreach (GridColumn c in VisibleColumns)
             {
-                c.View = this;
                 var column = new DataGridViewTextBoxColumn
                 {
                     DataPropertyName = c.FieldName, HeaderText = HeaderOf(c), Name = c.Name, Tag = c,
@@ -416,7 +415,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public override void RefreshData() { mergesPending = true; base.RefreshData(); }
 
         /// <summary>Whether a cell merges with the one above: CellMerge decides, else equal values.</summary>
-        internal bool Merged(GridColumn column, int rowHandle1, int rowHandle2)
+        bool Merged(GridColumn column, int rowHandle1, int rowHandle2)
         {
             if (column.OptionsColumn.AllowMerge == DefaultBoolean.False) return false;
             var args = new CellMergeEventArgs(column, rowHandle1, rowHandle2);
