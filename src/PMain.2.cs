@@ -228,10 +228,9 @@ namespace QuaraTo
                         else if (System.Math.Round(emd_nMiat_t, 0) < System.Math.Round(daatgal * daatgalzDun, 0)
                             && System.Math.Round(Convert.ToDouble(emd_nMiat_t / daatgal) % 1, 2) > 0)
                         {
-                            // Convert.ToInt32 rounds to nearest even, not down, so 25/10 = 2.5
-                            // becomes 2 but 35/10 = 3.5 becomes 4, which can suggest a value above
-                            // the entered quantity.
-                            decimal eben = Convert.ToInt32(emd_nMiat_t / daatgal) * daatgal;
+                            // Whole packages are counted down, so 25/10 = 2.5 and 35/10 = 3.5
+                            // suggest 20 and 30, never a value above the entered quantity.
+                            decimal eben = System.Math.Floor(emd_nMiat_t / daatgal) * daatgal;
                             s += r.bw(1371365259) + dr[r.bw(1371359081)].ToString()
                                 + r.bw(1371362618) + string.Format(r.bw(1371362040), eben)
                                 + r.bw(1371362743);
@@ -248,6 +247,7 @@ namespace QuaraTo
                             + r.bw(1371361421);
                     }
 
+                    if (!NULL.Contains(dr[r.bw(1371343224)])) emd_nMiat_t = System.Math.Round(Convert.ToDecimal(dr[r.bw(1371343224)]), 0);
                     if (emd_nMiat_t != 0) {
                         s += r.bw(1371365259) + dr[r.bw(1371359081)].ToString()
                             + r.bw(1371362752);
@@ -329,9 +329,10 @@ namespace QuaraTo
                         SqlCommand insert = new SqlCommand(r.bw(1371368226), Conn);
                         insert.Parameters.Add(r.bw(1371368265), SqlDbType.NVarChar, 200).Value = dr[r.bw(1371357764)].ToString().Trim();
                         insert.Parameters.Add(r.bw(1371341763), SqlDbType.NVarChar, 200).Value = gid;
-                        // On a failed insert the command is left undisposed and earlier inserts
-                        // are already committed, since no transaction wraps these statements.
+                        // On a failed insert earlier inserts are already committed, since no
+                        // transaction wraps these statements.
                         try { insert.ExecuteNonQuery(); } catch (SqlException ex) {
+                            insert.Dispose();
                             SetOrShowErrMsg(r.bw(1371368281) + ex.Message);
                             return;
                         }
@@ -353,15 +354,15 @@ namespace QuaraTo
                                 b.tbltId = Convert.ToInt32(dr[r.bw(1371341363)]);
                                 b.group_num = gid;
                                 decimal MiatDun = Convert.ToDecimal(dr[r.bw(1371343210)]);
-                                decimal Daatgal = Convert.ToDecimal(dr[r.bw(1371359148)]);
+                                decimal Daatgal = NULL.Contains(dr[r.bw(1371359148)]) ? 1 : Convert.ToDecimal(dr[r.bw(1371359148)]);
                                 // Unit price is quantity divided by package size when the size is
                                 // positive, for example 30 / 3 = 10, otherwise the stored price
-                                // column is used.
+                                // column is used. A missing size counts as 1, as in the checks above.
                                 b.deed_une = (double)(
                                     Daatgal > 0 ? (MiatDun / Daatgal)
                                     : Convert.ToDecimal(dr[r.bw(1371359099)])
                                 );
-                                b.daatgal = Convert.ToDouble(dr[r.bw(1371349375)]);
+                                b.daatgal = NULL.Contains(dr[r.bw(1371349375)]) ? 0 : Convert.ToDouble(dr[r.bw(1371349375)]);
                                 b.size_changed = Daatgal;
                                 break;
                             }
@@ -380,7 +381,7 @@ namespace QuaraTo
             try { q.ExecuteNonQuery(); } catch (SqlException ex) {
                 SetOrShowErrMsg(r.bw(1371368713) + ex.Message);
                 return;
-            }
+            } finally { q.Dispose(); }
 
             EMD_Staffs.Actions.emd_receipt.buyType = (int)((BaseEdit)wp).EditValue;
             if ((int)((BaseEdit)wp).EditValue == 2) {
@@ -400,7 +401,7 @@ namespace QuaraTo
                 try { q1.ExecuteNonQuery(); } catch (SqlException ex) {
                     SetOrShowErrMsg(r.bw(1371368494) + ex.Message);
                     return;
-                }
+                } finally { q1.Dispose(); }
             }
 
             // Setting DialogResult closes the dialog and lets the caller submit the prepared

@@ -182,7 +182,7 @@ namespace QuaraTo
 					// matching row or the values are empty.
 					int num = 5;
 					int num2 = -1;
-					int num3 = Convert.ToInt32(gridView.GetFocusedDataRow()[r.bw(1371341363)]);
+					int num3 = NULL.Contains(gridView.GetFocusedDataRow()[r.bw(1371341363)]) ? -1 : Convert.ToInt32(gridView.GetFocusedDataRow()[r.bw(1371341363)]);
 
 					DataRow[] array = this.ds.Tables[sj].Select(r.bw(1371363563) + num3.ToString());
 
@@ -480,11 +480,11 @@ namespace QuaraTo
 						}
 						// When the stored unit price is below the list price: a list/stored ratio
 						// under 2 keeps the prescribed quantity scaled to packs and marks the
-						// line; otherwise quantity is derived from the current total divided by
-						// the list price.
+						// line; otherwise (a stored price of zero included) quantity is derived
+						// from the current total divided by the list price.
 						if (num13 < num14)
 						{
-							if (num14 / num13 < 2.0M)
+							if (num13 != 0 && num14 / num13 < 2.0M)
 							{
 								if (num6 == 1.0M)
 								{
@@ -558,8 +558,8 @@ namespace QuaraTo
 					}
 					data[r.bw(1371343104)] = num11;
 					// Unit price is recomputed from the unchanged total. A derived quantity of
-					// zero makes this division throw.
-					data[r.bw(1371343126)] = Convert.ToDecimal(data[r.bw(1371343210)]) / num11;
+					// zero keeps the list price set above.
+					if (num11 != 0) data[r.bw(1371343126)] = Convert.ToDecimal(data[r.bw(1371343210)]) / num11;
 				}
 				// Unflagged lines price the current quantity at the list price with no discount
 				// and end here.
@@ -605,7 +605,9 @@ namespace QuaraTo
 		}
 		private void BtnCheckGuide_Click(object sender, EventArgs e)
 		{
-			new FND_JorCheckZaavar().ShowDialog();
+			var frmZaavar = new FND_JorCheckZaavar();
+			frmZaavar.ShowDialog();
+			frmZaavar.Dispose();
 		}
 		private void BtnItemList_Click(object sender, EventArgs e)
 		{

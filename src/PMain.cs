@@ -198,9 +198,9 @@ namespace QuaraTo
             // reads ds.Tables[tchoose].
             loadItemList(); 
 
-            // If the stored procedure call failed, the tchoose table may not exist, and this
-            // indexer would then return null.
-            if (ds.Tables[tchoose].Rows.Count > 0)
+            // If the stored procedure call failed, the tchoose table may not exist; that counts
+            // as an empty list.
+            if (ds.Tables.IndexOf(tchoose) >= 0 && ds.Tables[tchoose].Rows.Count > 0)
             {
                 FormPlugin.DBRes.Fill(ds, r.bw(1371358822), r.bw(1371358942));
                 // Each query result is checked for at least one row and a value not listed in
