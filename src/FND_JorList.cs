@@ -351,7 +351,9 @@ namespace QuaraTo
             FPasswordPromt passPrompt = new FPasswordPromt();
             // The password must be confirmed first, then the Yes/No question. Cancelling either
             // one leaves the database untouched.
-            if (passPrompt.ShowDialog() == DialogResult.OK)
+            DialogResult passResult = passPrompt.ShowDialog();
+            passPrompt.Dispose();
+            if (passResult == DialogResult.OK)
             {
                 if (MessageBox.Show(r.bw(1371346521), r.bw(1371346430), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 { return; }
@@ -831,10 +833,10 @@ namespace QuaraTo
                 catch (IOException ex)
                 {
                     SetOrShowErrMsg(ex.Message);
+                    rep.Dispose();
                     wsdg.Dispose();
                     return;
                 }
-                rep.Dispose();
 
                 if (MessageBox.Show(r.bw(1371352215), r.bw(1371346430), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
@@ -845,6 +847,7 @@ namespace QuaraTo
 
 
             }
+            rep.Dispose();
             wsdg.Dispose();
         }
          private void OnCellMerge(Object sender, CellMergeEventArgs e) {
