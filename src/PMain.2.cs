@@ -166,6 +166,7 @@ namespace QuaraTo
                 // Quantities are rounded to whole units before comparison, so 2.4 is treated as 2
                 // and 2.5 as 2 under banker's rounding.
                 if (!NULL.Contains(dr[r.bw(1371343210)])) emd_nMiat_n = System.Math.Round(Convert.ToDecimal(dr[r.bw(1371343210)]), 0);
+                if (!NULL.Contains(dr[r.bw(1371343224)])) emd_nMiat_t = System.Math.Round(Convert.ToDecimal(dr[r.bw(1371343224)]), 0);
                 if (!NULL.Contains(dr[r.bw(1371359148)])) daatgalzDun = Convert.ToDecimal(dr[r.bw(1371359148)]);
                 if (!NULL.Contains(dr[r.bw(1371359069)])) je = Convert.ToDecimal(dr[r.bw(1371359069)]);
                 if (!NULL.Contains(dr[r.bw(1371343104)])) us = Convert.ToDecimal(dr[r.bw(1371343104)]);
@@ -188,9 +189,6 @@ namespace QuaraTo
                     }
                     if (!NULL.Contains(dr[r.bw(1371341566)])) {
                         emd_nOrderDun = System.Math.Round(Convert.ToDecimal(dr[r.bw(1371341566)]), 0);
-                    }
-                    if (!NULL.Contains(dr[r.bw(1371343224)])) {
-                        emd_nMiat_t = System.Math.Round(Convert.ToDecimal(dr[r.bw(1371343224)]), 0);
                     }
                     if (!NULL.Contains(dr[r.bw(1371349375)])) {
                         daatgal = Convert.ToDecimal(dr[r.bw(1371349375)]);
@@ -247,7 +245,6 @@ namespace QuaraTo
                             + r.bw(1371361421);
                     }
 
-                    if (!NULL.Contains(dr[r.bw(1371343224)])) emd_nMiat_t = System.Math.Round(Convert.ToDecimal(dr[r.bw(1371343224)]), 0);
                     if (emd_nMiat_t != 0) {
                         s += r.bw(1371365259) + dr[r.bw(1371359081)].ToString()
                             + r.bw(1371362752);
