@@ -303,7 +303,7 @@ namespace QuaraTo
             panelReport.Left = Math.Max(0, (xtraTabPage8.Width - panelReport.Width) / 2);
         }
 
-        // The names FND_JorList.cs and FND_JorList.Designed.cs use for the designer's controls.
+        // The names FND_JorList.cs and FND_JorList.Queries.cs use for the designer's controls.
         private XtraTabControl tcView => xtraTabControl1;
         private XtraTabPage tcl => xtraTabPage1;
         private XtraTabPage tcj => xtraTabPage2;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace QuaraTo
 {
-    // The generated names that POS._Main.cs and PMain.2.cs use stand for the fields declared in PMain.cs
+    // The generated names that PMain.Designer.cs and PMain.Receipt.cs use stand for the fields declared in PMain.cs
     // (one to one, in declaration order) and for fields set or read under their readable names.
     public partial class PMain
     {
