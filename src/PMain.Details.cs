@@ -30,15 +30,15 @@ namespace QuaraTo
 			// An emptied editor stores zero so the recalculation never converts an empty value.
 			if (e.NewValue.ToString() == string.Empty)
 			{
-				vk.SetRowCellValue(vk.FocusedRowHandle, r.bw(1371343210), 0M);
+				bandedGridView1.SetRowCellValue(bandedGridView1.FocusedRowHandle, r.bw(1371343210), 0M);
 			}
 			else
 			{
-				vk.SetRowCellValue(vk.FocusedRowHandle, r.bw(1371343210), Convert.ToDecimal(e.NewValue));
+				bandedGridView1.SetRowCellValue(bandedGridView1.FocusedRowHandle, r.bw(1371343210), Convert.ToDecimal(e.NewValue));
 			}
 			// Refreshing before recalculation makes the focused row reflect the new value that the
 			// recalculation reads.
-			vk.RefreshData();
+			bandedGridView1.RefreshData();
 			this.RecalculateRow(r.bw(1371343210));
 		}
 
@@ -46,13 +46,13 @@ namespace QuaraTo
         {
             if (e.NewValue.ToString() == string.Empty)
             {
-                vk.SetRowCellValue(vk.FocusedRowHandle, r.bw(1371359131), 0M);
+                bandedGridView1.SetRowCellValue(bandedGridView1.FocusedRowHandle, r.bw(1371359131), 0M);
             }
             else
             {
-                vk.SetRowCellValue(vk.FocusedRowHandle, r.bw(1371359131), Convert.ToDecimal(e.NewValue));
+                bandedGridView1.SetRowCellValue(bandedGridView1.FocusedRowHandle, r.bw(1371359131), Convert.ToDecimal(e.NewValue));
             }
-            vk.RefreshData();
+            bandedGridView1.RefreshData();
             this.RecalculatePayable();
         }
 
@@ -67,27 +67,27 @@ namespace QuaraTo
 			decimal num5 = 0M;
 
 			
-			if (!NULL.Contains(vk.GetFocusedDataRow()[(r.bw(1371343104))]))
+			if (!NULL.Contains(bandedGridView1.GetFocusedDataRow()[(r.bw(1371343104))]))
 			{
-				num = Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371343104)]);
+				num = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]);
 			}
-			if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371343126)]))
+			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343126)]))
 			{
-				num2 = Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371343126)]);
+				num2 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343126)]);
 			}
-			if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371343210)]))
+			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]))
 			{
-				num3 = Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371343210)]);
+				num3 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]);
 			}
-			if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371341566)]))
+			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371341566)]))
 			{
-				num4 = Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371341566)]);
+				num4 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371341566)]);
 			}
-			if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371359131)]))
+			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]))
 			{
-				num5 = Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371359131)]);
+				num5 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]);
 			}
-			int dataSourceRowIndex = this.vk.GetDataSourceRowIndex(vk.FocusedRowHandle);
+			int dataSourceRowIndex = this.bandedGridView1.GetDataSourceRowIndex(bandedGridView1.FocusedRowHandle);
 
 			data = this.ds.Tables[tDetails].Rows[dataSourceRowIndex];
 			
@@ -126,16 +126,16 @@ namespace QuaraTo
 		{
 			decimal num = 0M;
 			decimal num2 = 0M;
-			if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371343210)]))
+			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]))
 			{
-				num = Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371343210)]);
+				num = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]);
 			}
-			if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371359131)]))
+			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]))
 			{
-				num2 = Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371359131)]);
+				num2 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]);
 			}
 
-			int dataSourceRowIndex = this.vk.GetDataSourceRowIndex(vk.FocusedRowHandle);
+			int dataSourceRowIndex = this.bandedGridView1.GetDataSourceRowIndex(bandedGridView1.FocusedRowHandle);
 
 			// Payable is only recomputed for flagged lines of receipt type 1; other lines keep
 			// payable equal to the total.
@@ -147,7 +147,7 @@ namespace QuaraTo
 
 		private void DetailsView_RowStyle(object sender, RowStyleEventArgs e)
 		{
-			if (!NULL.Contains(this.vk.GetRowCellValue(e.RowHandle, r.bw(1371341013))) && Convert.ToInt32(this.vk.GetRowCellValue(e.RowHandle, r.bw(1371341013))) == 1)
+			if (!NULL.Contains(this.bandedGridView1.GetRowCellValue(e.RowHandle, r.bw(1371341013))) && Convert.ToInt32(this.bandedGridView1.GetRowCellValue(e.RowHandle, r.bw(1371341013))) == 1)
 			{
 				e.HighPriority = true;
 				e.Appearance.BackColor = Color.LightGray;
@@ -161,21 +161,21 @@ namespace QuaraTo
 
 			// Lines with status 1 are locked: any editor is closed at once, and the row-style
 			// handler paints them grey.
-			if (!NULL.Contains(this.vk.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371341013))) && Convert.ToInt32(this.vk.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371341013))) == 1)
+			if (!NULL.Contains(this.bandedGridView1.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371341013))) && Convert.ToInt32(this.bandedGridView1.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371341013))) == 1)
 			{
 				gridView.CloseEditor();
 			}
 
-			else if (NULL.Contains(this.vk.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371358744))) || Convert.ToBoolean(this.vk.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371358744))))
+			else if (NULL.Contains(this.bandedGridView1.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371358744))) || Convert.ToBoolean(this.bandedGridView1.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371358744))))
 			{
 				if (gridView.FocusedColumn.FieldName == r.bw(1371341363) && gridView.ActiveEditor is LookUpEdit)
 				{
 					LookUpEdit lookUpEdit = (LookUpEdit)gridView.ActiveEditor;
-					DataTable dataTable = ((RepositoryItemLookUpEditBase) lookUpEdit.Properties).DataSource as DataTable;
+					DataTable dataTable = lookUpEdit.Properties.DataSource as DataTable;
 					
 					// A new view is made each time the editor opens; DetailsView_HiddenEditor
 					// disposes it when the editor closes.
-					this.sm = new DataView(dataTable);
+					this.dView = new DataView(dataTable);
 					
 					string text = gridView.GetFocusedDataRow()[r.bw(1371342624)].ToString();
 					// Defaults of 5 and -1 go into the filter when the current medicine has no
@@ -184,7 +184,7 @@ namespace QuaraTo
 					int num2 = -1;
 					int num3 = NULL.Contains(gridView.GetFocusedDataRow()[r.bw(1371341363)]) ? -1 : Convert.ToInt32(gridView.GetFocusedDataRow()[r.bw(1371341363)]);
 
-					DataRow[] array = this.ds.Tables[sj].Select(r.bw(1371363563) + num3.ToString());
+					DataRow[] array = this.ds.Tables[tchoose].Select(r.bw(1371363563) + num3.ToString());
 
 					if (array.Length != 0 && !NULL.Contains(array[0][r.bw(1371341013)]))
 					{
@@ -194,12 +194,12 @@ namespace QuaraTo
 					{
 						num2 = Convert.ToInt32(array[0][r.bw(1371347800)]);
 					}
-					this.sm.RowFilter = r.bw(1371367811) + text + r.bw(1371366472) + num.ToString() + r.bw(1371366482) + num2.ToString();
-					((RepositoryItemLookUpEditBase)lookUpEdit.Properties).DataSource = this.sm;
+					this.dView.RowFilter = r.bw(1371367811) + text + r.bw(1371366472) + num.ToString() + r.bw(1371366482) + num2.ToString();
+					lookUpEdit.Properties.DataSource = this.dView;
 				}
 				return;
 			}
-			else if (!NULL.Contains(this.vk.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371358744))) && !Convert.ToBoolean(this.vk.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371358744))))
+			else if (!NULL.Contains(this.bandedGridView1.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371358744))) && !Convert.ToBoolean(this.bandedGridView1.GetRowCellValue(gridView.FocusedRowHandle, r.bw(1371358744))))
 			{
 				if (gridView.FocusedColumn.FieldName == r.bw(1371341363))
 				{
@@ -211,44 +211,44 @@ namespace QuaraTo
 
 		private void DetailsView_HiddenEditor(object sender, EventArgs e)
 		{
-			if (this.sm != null)
+			if (this.dView != null)
 			{
-				this.sm.Dispose();
-				this.sm = null;
+				this.dView.Dispose();
+				this.dView = null;
 			}
-			this.vk.UpdateSummary();
+			this.bandedGridView1.UpdateSummary();
 		}
 		private void DetailsView_CellValueChanged(object sender, CellValueChangedEventArgs e)
 		{
 			// Writes made while the flag is false, such as in ApplyAggregate, are ignored here.
-			if (!this.st)
+			if (!this.handleCellChanges)
 			{
 				return;
 			}
 			if (e.Column.FieldName == r.bw(1371359116))
 			{
-                this.vk.UpdateSummary();
+                this.bandedGridView1.UpdateSummary();
 			}
 
 			if (e.Column.FieldName == r.bw(1371341363))
 			{
 				int num = -1;
 				decimal num2;
-				if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371341363)]))
+				if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371341363)]))
 				{
-					num = Convert.ToInt32(this.vk.GetFocusedDataRow()[r.bw(1371341363)]);
+					num = Convert.ToInt32(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371341363)]);
 					// array[0] is used below without a length check, so the medicine id must exist
 					// in the table.
-					DataRow[] array = this.ds.Tables[sj].Select(r.bw(1371363563) + num.ToString());
+					DataRow[] array = this.ds.Tables[tchoose].Select(r.bw(1371363563) + num.ToString());
 
 					num2 = 0.0M;
 					decimal unitPrice = 0.0M ;
 					decimal unitDiscount = 0.0M ;
 
 
-					if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371359148)]))
+					if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359148)]))
 					{
-						num2 = Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371359148)]);
+						num2 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359148)]);
 					}
 					if (!NULL.Contains(array[0][r.bw(1371359099)]))
 					{
@@ -258,7 +258,7 @@ namespace QuaraTo
 					{
 						unitDiscount = Convert.ToDecimal(array[0][r.bw(1371349375)]);
 					}
-					int dataSourceRowIndex = this.vk.GetDataSourceRowIndex(vk.FocusedRowHandle);
+					int dataSourceRowIndex = this.bandedGridView1.GetDataSourceRowIndex(bandedGridView1.FocusedRowHandle);
 					DataRow data = this.ds.Tables[tDetails].Rows[dataSourceRowIndex];
 
 
@@ -292,20 +292,20 @@ namespace QuaraTo
 						data[r.bw(1371359206)] = unitPrice * num2;
 					}
 				
-					if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371359116)]))
+					if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359116)]))
 					{
 						// For unflagged lines, a set aggregate replaces the unit price with the
 						// aggregate's list price and reprices the current quantity.
 						if (Convert.ToInt32(emd_receipt.receiptType) != 1 || !Convert.ToBoolean(data[r.bw(1371358744)]))
 						{
-							int num3 = Convert.ToInt32(this.vk.GetFocusedDataRow()[r.bw(1371359116)]);
+							int num3 = Convert.ToInt32(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359116)]);
 							num2 = 0.0M;
-							if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371343104)]))
+							if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]))
 							{
-								num2 = Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371343104)]);
+								num2 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]);
 							}
 
-							decimal num4 = Convert.ToDecimal(this.ds.Tables[sk].Select(r.bw(1371367647) + num3.ToString())[0][r.bw(1371347067)]);
+							decimal num4 = Convert.ToDecimal(this.ds.Tables[tInfo].Select(r.bw(1371367647) + num3.ToString())[0][r.bw(1371347067)]);
 							data[r.bw(1371343126)] = num4;
 							data[r.bw(1371343210)] = num4 * num2;
 							data[r.bw(1371359131)] = 0M;
@@ -343,7 +343,7 @@ namespace QuaraTo
 					
 					// Clearing the medicine zeroes every price field and clears the aggregate
 					// links.
-					int dataSourceRowIndex2 = this.vk.GetDataSourceRowIndex(vk.FocusedRowHandle);
+					int dataSourceRowIndex2 = this.bandedGridView1.GetDataSourceRowIndex(bandedGridView1.FocusedRowHandle);
 					
 					DataRow data = this.ds.Tables[tDetails].Rows[dataSourceRowIndex2];
 					data[r.bw(1371359099)] = 0.0m;
@@ -359,21 +359,21 @@ namespace QuaraTo
 					data[r.bw(1371357764)] = DBNull.Value;
 					data[r.bw(1371359116)] = DBNull.Value;
 				}
-				this.vk.UpdateSummary();
+				this.bandedGridView1.UpdateSummary();
 			}
 		}
 		
 
 		private void ApplyAggregate(object value)
 		{
-			int num = this.vk.GetDataSourceRowIndex(vk.FocusedRowHandle);
+			int num = this.bandedGridView1.GetDataSourceRowIndex(bandedGridView1.FocusedRowHandle);
 			DataRow data = this.ds.Tables[tDetails].Rows[num];
 			// Clearing the flag makes DetailsView_CellValueChanged ignore this write, so setting
 			// the aggregate does not trigger the medicine recalculation again.
-			this.st = false;
+			this.handleCellChanges = false;
 			data[r.bw(1371359116)] = value;
 			
-			this.st = true;
+			this.handleCellChanges = true;
 			int num2 = -1;
 
 			if (!NULL.Contains(value))
@@ -381,8 +381,8 @@ namespace QuaraTo
 				num2 = Convert.ToInt32(value);
 				// Indexing array[0] assumes the aggregate id exists in the table; an unknown id
 				// throws.
-				DataRow[] array = this.ds.Tables[sk].Select(r.bw(1371367647) + num2.ToString());
-				if (this.ss)
+				DataRow[] array = this.ds.Tables[tInfo].Select(r.bw(1371367647) + num2.ToString());
+				if (this.settingp)
 				{
 					data[r.bw(1371357764)] = array[0][r.bw(1371357764)];
 				}
@@ -395,9 +395,9 @@ namespace QuaraTo
 				decimal num10 = 0.0M;
 				bool flagvn = false;
 
-				if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371343104)]))
+				if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]))
 				{
-					num3 = Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371343104)]);
+					num3 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]);
 				}
 				if (!NULL.Contains(data[r.bw(1371359148)]))
 				{
@@ -412,9 +412,9 @@ namespace QuaraTo
 				{
 					num10 = Convert.ToDecimal(data[r.bw(1371359099)]);
 				}
-				if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371359131)]))
+				if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]))
 				{
-					Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371359131)]);
+					Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]);
 				}
 				if (!NULL.Contains(array[0][r.bw(1371347067)]) && Convert.ToDecimal(array[0][r.bw(1371347067)]) != 0.0M)
 				{
@@ -443,7 +443,7 @@ namespace QuaraTo
 				{
 					decimal num11 = 0M;
 					object obj = null;
-					DataRow[] array2 = this.ds.Tables[sj].Select(r.bw(1371363563) + data[r.bw(1371341363)].ToString());
+					DataRow[] array2 = this.ds.Tables[tchoose].Select(r.bw(1371363563) + data[r.bw(1371341363)].ToString());
 					// A matching type code on the medicine row takes the prescribed amount
 					// directly and skips the database lookup.
 					if (array2.Length != 0 && !NULL.Contains(array2[0][r.bw(1371347965)]) && array2[0][r.bw(1371347965)].ToString() == r.bw(1371371964))
@@ -462,9 +462,9 @@ namespace QuaraTo
 					}
 					else
 					{
-						if (!NULL.Contains(this.vk.GetFocusedDataRow()[r.bw(1371343210)]))
+						if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]))
 						{
-							num7 = Convert.ToDecimal(this.vk.GetFocusedDataRow()[r.bw(1371343210)]);
+							num7 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]);
 						}
 						// Prescribed amount is converted by the divisor, which is 1 when unset or
 						// zero so these divisions never divide by zero. Example: 20 prescribed
@@ -587,7 +587,7 @@ namespace QuaraTo
 		}
 		private void BtnJorList_Click(object sender, EventArgs e)
 		{
-			var frmJor = new FND_JorList() { Conn = this.Conn, IsUrtHugatsaatEmSupp = this.sn };
+			var frmJor = new FND_JorList() { Conn = this.Conn, IsUrtHugatsaatEmSupp = this.settingc };
 			frmJor.ShowDialog();
 			frmJor.Dispose();
 		}
@@ -619,7 +619,7 @@ namespace QuaraTo
 		private void BtnCheckInsured_Click(object sender, EventArgs e)
 		{
 			var frmDaatgal = new FTulburCheckDaatguulagch() { Conn = Conn };
-			frmDaatgal.tbRegno.EditValue = this.un.EditValue;
+			frmDaatgal.tbRegno.EditValue = this.textEdit11.EditValue;
 			frmDaatgal.ShowDialog();
 			frmDaatgal.Dispose();
 		}

@@ -48,18 +48,18 @@ namespace QuaraTo
                 DBRes.AddParam(new SqlParameter("@receiptNumber", SqlDbType.NVarChar, 50)).Value = EMD_Staffs.Actions.emd_receipt.receiptNumber.Trim();
             }
             else { DBRes.AddParam(new SqlParameter("@receiptNumber", SqlDbType.NVarChar, 50)).Value = DBNull.Value; }
-            DBRes.Fill(ds, "sp_api_SalesZaavarEmch", su);
-            gridControl1.DataSource = ds.Tables[su];
+            DBRes.Fill(ds, "sp_api_SalesZaavarEmch", tSales);
+            gridControl1.DataSource = ds.Tables[tSales];
         }
 
         void DBRefreshZaavar()
         {
             // When no patient row comes back, memoEdit1 keeps its previous text.
             DBRes.AddParam(new SqlParameter("@regNo", SqlDbType.NVarChar, 50)).Value = textEdit2.Text.Trim();
-            DBRes.Fill(ds, "sp_api_PatientInfo", sv);
-            if (ds.Tables[sv].Rows.Count > 0)
+            DBRes.Fill(ds, "sp_api_PatientInfo", tPatient);
+            if (ds.Tables[tPatient].Rows.Count > 0)
             {
-                memoEdit1.EditValue = ds.Tables[sv].Rows[0]["zaavar"];
+                memoEdit1.EditValue = ds.Tables[tPatient].Rows[0]["zaavar"];
             }
 
         }
@@ -107,12 +107,12 @@ namespace QuaraTo
         private void menuAdd_Click(object sender, EventArgs e)
         {
             ds.Tables[tDetails].Rows.Add(ds.Tables[tDetails].NewRow());
-            gridView2.FocusedRowHandle = gridView2.RowCount - 1;
+            bandedGridView1.FocusedRowHandle = bandedGridView1.RowCount - 1;
         }
 
         private void menuRemove_Click(object sender, EventArgs e)
         {
-            DataRow row = gridView2.GetFocusedDataRow();
+            DataRow row = bandedGridView1.GetFocusedDataRow();
             if (row != null)
             {
                 ds.Tables[tDetails].Rows.Remove(row);
@@ -121,13 +121,13 @@ namespace QuaraTo
 
         private void menuEditPrice_Click(object sender, EventArgs e)
         {
-            gridView2.FocusedColumn = gridView2.Columns[r.bw(1371343126)];
-            gridView2.ShowEditor();
+            bandedGridView1.FocusedColumn = bandedGridView1.Columns[r.bw(1371343126)];
+            bandedGridView1.ShowEditor();
         }
 
         private void menuViewInfo_Click(object sender, EventArgs e)
         {
-            DataRow row = gridView2.GetFocusedDataRow();
+            DataRow row = bandedGridView1.GetFocusedDataRow();
             if (row != null)
             {
                 MessageBox.Show(this, string.Join(Environment.NewLine, row.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName + ": " + row[c])));
@@ -178,19 +178,18 @@ namespace QuaraTo
 
         private void gridView1_KeyDown(object e, KeyEventArgs a)
         {
-            keyCode = a.KeyCode;
+            lasthotkey = a.KeyCode;
 
-            // Key codes 48 to 57 are the top-row digits and 96 to 105 are the keypad digits.
             // Typing a quantity, or Backspace, opens the quantity dialog instead of editing the
             // cell.
-            if (EMD_Staffs.Actions.emd_receipt != null && ds.Tables[tDetails].Rows.Count > 0 && (((int)keyCode >= 48 && (int)keyCode <= 57) || ((int)keyCode >= 96 && (int)keyCode <= 105) || keyCode == Keys.Back))
+            if (EMD_Staffs.Actions.emd_receipt != null && ds.Tables[tDetails].Rows.Count > 0 && ((lasthotkey >= Keys.D0 && lasthotkey <= Keys.D9) || (lasthotkey >= Keys.NumPad0 && lasthotkey <= Keys.NumPad9) || lasthotkey == Keys.Back))
             {
                 FZaavarEmchQtyChange f = new FZaavarEmchQtyChange();
                 f.ShowDialog();
                 f.Dispose();
             }
 
-            if (EMD_Staffs.Actions.emd_receipt != null && ds.Tables[tDetails].Rows.Count > 0 && keyCode == Keys.Delete)
+            if (EMD_Staffs.Actions.emd_receipt != null && ds.Tables[tDetails].Rows.Count > 0 && lasthotkey == Keys.Delete)
             {
                 // Marking Delete as handled keeps the grid from acting on the key itself. The
                 // quantity dialog is shown instead.
@@ -252,8 +251,8 @@ namespace QuaraTo
             if (gridEnterFlag)
             {
                 gridEnterFlag = false;
-                gridView2.FocusedColumn = gridView2.VisibleColumns[6];
-                gridView2.ShowEditor();
+                bandedGridView1.FocusedColumn = bandedGridView1.VisibleColumns[6];
+                bandedGridView1.ShowEditor();
             }
         }
 
@@ -283,11 +282,11 @@ namespace QuaraTo
 
         private void cbWhoChoose_EditValueChanged(object e, EventArgs a)
         {
-            if ((int)cbWhoChoose.EditValue == 1)
+            if ((int)c_WhouseParent.EditValue == 1)
             {
                 labelControl11.Visible = false;
             }
-            if ((int)cbWhoChoose.EditValue == 2)
+            if ((int)c_WhouseParent.EditValue == 2)
             {
                 labelControl11.Visible = true;
             }
@@ -296,29 +295,29 @@ namespace QuaraTo
         {
             // Fields flash one at a time in the order they were queued. The timer stops itself
             // once the queue is empty.
-            if (backBoxes.Count == 0)
+            if (activeControlList.Count == 0)
             {
                 WarningClearTimer.Stop();
                 return;
             }
-            Control control = backBoxes[0];
-            i++;
+            Control control = activeControlList[0];
+            flashTick++;
             // Odd ticks paint the field yellow and even ticks paint it white. A field is only
             // dropped on a white tick, so it never stays yellow.
-            if (i % 2 == 1)
+            if (flashTick % 2 == 1)
             {
-                trueDegree++;
+                flashCount++;
                 control.BackColor = Color.Yellow;
                 return;
             }
             else
             {
                 control.BackColor = Color.White;
-                if (trueDegree >= colors)
+                if (flashCount >= flashTimes)
                 {
-                    backBoxes.RemoveAt(0);
-                    i = 0;
-                    trueDegree = 0;
+                    activeControlList.RemoveAt(0);
+                    flashTick = 0;
+                    flashCount = 0;
                     return;
                 }
             }
@@ -326,11 +325,11 @@ namespace QuaraTo
         }
         void WarningBack(TextEdit textEdit)
         {
-            backBoxes.Add(textEdit);
+            activeControlList.Add(textEdit);
             // Resetting the counters restarts the flash count of whichever field is currently at
             // the head of the queue.
-            trueDegree = 0;
-            i = 0;
+            flashCount = 0;
+            flashTick = 0;
             if (WarningClearTimer.Enabled == false)
             {
                 WarningClearTimer.Start();

@@ -1,10 +1,7 @@
-using System.Collections.Generic;
-using System.Windows.Forms;
-
 namespace QuaraTo
 {
-    // The generated names that PMain.Designer.cs and PMain.Receipt.cs use stand for the fields declared in PMain.cs
-    // (one to one, in declaration order) and for fields set or read under their readable names.
+    // The generated names that PMain.Designer.cs uses stand for the fields declared in PMain.cs (one to one, in
+    // declaration order).
     public partial class PMain
     {
         private System.ComponentModel.IContainer tc { get => components; set => components = value; }
@@ -100,26 +97,7 @@ namespace QuaraTo
         private DevExpress.XtraEditors.TextEdit wo { get => textEdit14; set => textEdit14 = value; }
         private DevExpress.XtraEditors.LookUpEdit wp { get => c_WhouseParent; set => c_WhouseParent = value; }
         private DevExpress.XtraEditors.TextEdit wq { get => c_Employee; set => c_Employee = value; }
-        private System.Windows.Forms.Timer wr { get => timer1; set => timer1 = value; }
+        private System.Windows.Forms.Timer wr { get => WarningClearTimer; set => WarningClearTimer = value; }
         private DevExpress.XtraEditors.SimpleButton ws { get => simpleButton7; set => simpleButton7 = value; }
-
-        private bool sn { get => settingc; set => settingc = value; }
-        private bool ss { get => settingp; set => settingp = value; }
-        private System.Data.DataView sm { get => dView; set => dView = value; }
-        private string sj { get => tchoose; set => tchoose = value; }
-        private string sk { get => tInfo; set => tInfo = value; }
-        private string sl { get => tUnits; set => tUnits = value; }
-        private string su { get => NoAmount; set => NoAmount = value; }
-        private string sv { get => Cat2; set => Cat2 = value; }
-        private bool st { get => DiscountYes; set => DiscountYes = value; }
-        private List<Control> backBoxes { get => activeControlList; set => activeControlList = value; }
-        private int colors { get => HotKeyMode; set => HotKeyMode = value; }
-        private int i { get => defWidth; set => defWidth = value; }
-        private int trueDegree { get => defHeight; set => defHeight = value; }
-        private Keys keyCode { get => lasthotkey; set => lasthotkey = value; }
-        private bool gridEnterFlag { get => KeyUpWork; set => KeyUpWork = value; }
-        private System.Windows.Forms.Timer WarningClearTimer { get => timer1; set => timer1 = value; }
-        private DevExpress.XtraEditors.LookUpEdit cbWhoChoose { get => c_WhouseParent; set => c_WhouseParent = value; }
-        private DevExpress.XtraGrid.Views.BandedGrid.BandedGridView gridView2 { get => bandedGridView1; set => bandedGridView1 = value; }
     }
 }

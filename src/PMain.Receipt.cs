@@ -28,42 +28,42 @@ namespace QuaraTo
                 return;
             }
 
-            string CustRegno = ((TextEdit)un).Text.Trim();
+            string CustRegno = textEdit11.Text.Trim();
             if (ds.Tables[tDetails].Select(r.bw(1371369045)).Length != 0) {
                 SetOrShowErrMsg(r.bw(1371369146));
                 return;
             }
-            if (((TextEdit)tv).Text.Trim().Length == 0) {
+            if (textEdit13.Text.Trim().Length == 0) {
                 SetOrShowErrMsg(r.bw(1371365681));
                 return;
             }
 
-            if ((object)EMD_Staffs.Actions.emd_receipt != null) {
+            if (EMD_Staffs.Actions.emd_receipt != null) {
                 if (EMD_Staffs.Actions.emd_receipt.receiptDetails != null)
                     EMD_Staffs.Actions.emd_receipt.receiptDetails.Clear();
                 EMD_Staffs.Actions.emd_receipt = null;
             }
 
             // Баримтын мэдээллийг хүлээн авна.
-            ((BaseEdit)te).EditValue = null;
-            ((Control)tg).BackColor = Color.FromArgb(245, 245, 247);
-            ((BaseEdit)tg).EditValue = null;
-            ((Control)ud).BackColor = Color.FromArgb(245, 245, 247);
-            ((BaseEdit)ud).EditValue = null;
-            ((BaseEdit)ul).EditValue = null;
-            ((BaseEdit)ti).EditValue = null;
-            ((BaseEdit)tk).EditValue = null;
-            ((BaseEdit)tr).EditValue = null;
-            ((BaseEdit)tm).EditValue = null;
-            ((BaseEdit)tp).EditValue = null;
-            ((BaseEdit)uh).EditValue = null;
-            ((BaseEdit)uj).EditValue = null;
+            textEdit1.EditValue = null;
+            textEdit2.BackColor = Color.FromArgb(245, 245, 247);
+            textEdit2.EditValue = null;
+            textEdit8.BackColor = Color.FromArgb(245, 245, 247);
+            textEdit8.EditValue = null;
+            memoEdit1.EditValue = null;
+            textEdit3.EditValue = null;
+            textEdit4.EditValue = null;
+            textEdit7.EditValue = null;
+            textEdit5.EditValue = null;
+            textEdit6.EditValue = null;
+            textEdit9.EditValue = null;
+            textEdit10.EditValue = null;
             ds.Tables[tDetails].Rows.Clear();
             FEMD_loading f = new FEMD_loading
             {
                 Conn = Conn,
                 which_action = r.bw(1371365750),
-                receipt_number = ((Control)tv).Text.Trim(),
+                receipt_number = textEdit13.Text.Trim(),
                 cust_regno = CustRegno
             };
             f.ShowDialog();
@@ -74,10 +74,10 @@ namespace QuaraTo
         // Баталгаажих товчлуур дарагдахад гүйцэтгэнэ.
         private void ConfirmButton_Click(object sender, EventArgs e)
         {
-            ((BaseView)vk).PostEditor();
-            ((Control)ud).Select();
+            bandedGridView1.PostEditor();
+            textEdit8.Select();
 
-            if ((object)EMD_Staffs.Actions.emd_receipt == null) {
+            if (EMD_Staffs.Actions.emd_receipt == null) {
                 SetOrShowErrMsg(r.bw(1371364283));
                 return;
             }
@@ -102,7 +102,7 @@ namespace QuaraTo
 
                 // Looks up the source row by the row's integer id; when no source row matches, the
                 // row can only count toward IsNew, never IsReturn or IsReceipt.
-                DataRow[] drD = ds.Tables[sj].Select(r.bw(1371363908) + D_id.ToString());
+                DataRow[] drD = ds.Tables[tchoose].Select(r.bw(1371363908) + D_id.ToString());
                 if (emd_nMiat_p > 0 && emd_nMiat_n <= 0 && drD.Length != 0
                     && !NULL.Contains(drD[0][r.bw(1371363924)]) && Convert.ToBoolean(drD[0][r.bw(1371363924)]))
                     IsReturn = true;
@@ -261,26 +261,26 @@ namespace QuaraTo
             if (DefaultSettings.emdjor_Version == DefaultSettings.EMDJOR_VERSION.EBM_API) {
                 // Buy type 2 requires a buyer registration number; the issuer number is required
                 // for every buy type under this API version.
-                if ((int)((BaseEdit)wp).EditValue == 2) {
-                    if (((Control)wo).Text.Trim() == string.Empty) {
+                if ((int)c_WhouseParent.EditValue == 2) {
+                    if (textEdit14.Text.Trim() == string.Empty) {
                         s += r.bw(1371363247);
-                        WarningBack(wo);
+                        WarningBack(textEdit14);
                     }
-                    if (((Control)wo).Text.Trim() != string.Empty) {
-                        if (!CheckRegno(((Control)wo).Text.Trim().ToUpper())) {
+                    if (textEdit14.Text.Trim() != string.Empty) {
+                        if (!CheckRegno(textEdit14.Text.Trim().ToUpper())) {
                             s += r.bw(1371362878);
-                            WarningBack(wo);
+                            WarningBack(textEdit14);
                         }
                     }
                 }
-                if (((Control)wq).Text.Trim() == string.Empty) {
+                if (c_Employee.Text.Trim() == string.Empty) {
                     s += r.bw(1371362949);
-                    WarningBack(wq);
+                    WarningBack(c_Employee);
                 }
-                if (((Control)wq).Text.Trim() != string.Empty) {
-                    if (!CheckRegno(((Control)wq).Text.Trim().ToUpper())) {
+                if (c_Employee.Text.Trim() != string.Empty) {
+                    if (!CheckRegno(c_Employee.Text.Trim().ToUpper())) {
                         s += r.bw(1371367688);
-                        WarningBack(wq);
+                        WarningBack(c_Employee);
                     }
                 }
             }
@@ -291,11 +291,11 @@ namespace QuaraTo
             }
 
             // Баримтын шалгалт.
-            if (ds.Tables.IndexOf(su) >= 0) {
+            if (ds.Tables.IndexOf(tSales) >= 0) {
                 foreach (DataRow dr in ds.Tables[tDetails].Rows) {
                     if (NULL.Contains(dr[r.bw(1371359116)]) || dr[r.bw(1371359116)].ToString().Length == 0) continue;
 
-                    DataRow[] drx = ds.Tables[su].Select(r.bw(1371367811) + dr[r.bw(1371342624)].ToString() + r.bw(1371341461));
+                    DataRow[] drx = ds.Tables[tSales].Select(r.bw(1371367811) + dr[r.bw(1371342624)].ToString() + r.bw(1371341461));
                     if (drx.Length != 0 && !NULL.Contains(drx[0][r.bw(1371367914)])) {
                         DateTime dt = Convert.ToDateTime(drx[0][r.bw(1371367914)]);
                         if ((DateTime.Now - dt).Days < 30) {
@@ -317,12 +317,12 @@ namespace QuaraTo
                 if (NULL.Contains(dr[r.bw(1371359116)]) || dr[r.bw(1371359116)].ToString().Length == 0) continue;
                 // Rows whose drug is not found in the group table are neither inserted nor mapped
                 // onto the receipt details.
-                DataRow[] g = ds.Tables[sk].Select(r.bw(1371367647) + dr[r.bw(1371359116)].ToString());
+                DataRow[] g = ds.Tables[tInfo].Select(r.bw(1371367647) + dr[r.bw(1371359116)].ToString());
                 if (g.Length != 0) {
                     string gid = g[0][r.bw(1371341638)].ToString();
                     // A prescription code is inserted only once; the new row is also added to the
                     // in-memory table so a later line with the same code skips the insert.
-                    if (ds.Tables[sl].Select(r.bw(1371367637) + dr[r.bw(1371357764)].ToString().Trim() + r.bw(1371341461)).Length == 0) {
+                    if (ds.Tables[tUnits].Select(r.bw(1371367637) + dr[r.bw(1371357764)].ToString().Trim() + r.bw(1371341461)).Length == 0) {
                         SqlCommand insert = new SqlCommand(r.bw(1371368226), Conn);
                         insert.Parameters.Add(r.bw(1371368265), SqlDbType.NVarChar, 200).Value = dr[r.bw(1371357764)].ToString().Trim();
                         insert.Parameters.Add(r.bw(1371341763), SqlDbType.NVarChar, 200).Value = gid;
@@ -336,10 +336,10 @@ namespace QuaraTo
                         insert.Parameters.Clear();
                         insert.Dispose();
                         IsDBChanged = true;
-                        DataRow Row = ds.Tables[sl].NewRow();
+                        DataRow Row = ds.Tables[tUnits].NewRow();
                         Row[r.bw(1371357764)] = dr[r.bw(1371357764)].ToString().Trim();
                         Row[r.bw(1371341638)] = gid;
-                        ds.Tables[sl].Rows.Add(Row);
+                        ds.Tables[tUnits].Rows.Add(Row);
                     }
 
                     if (!NULL.Contains(dr[r.bw(1371359116)])) {
@@ -371,30 +371,30 @@ namespace QuaraTo
             // Saves the customer and patient fields. This runs after the group inserts, so a
             // failure here leaves those inserts in place.
             SqlCommand q = new SqlCommand(r.bw(1371368392), Conn);
-            q.Parameters.Add(r.bw(1371357538), SqlDbType.NVarChar, 100).Value = ((Control)un).Text.Trim();
-            q.Parameters.Add(r.bw(1371368151), SqlDbType.NVarChar, 100).Value = ((Control)uj).Text.Trim();
-            q.Parameters.Add(r.bw(1371368742), SqlDbType.NVarChar, 100).Value = ((Control)uh).Text.Trim();
-            q.Parameters.Add(r.bw(1371368758), SqlDbType.NVarChar, 100).Value = ((Control)vg).Text.Trim();
+            q.Parameters.Add(r.bw(1371357538), SqlDbType.NVarChar, 100).Value = textEdit11.Text.Trim();
+            q.Parameters.Add(r.bw(1371368151), SqlDbType.NVarChar, 100).Value = textEdit10.Text.Trim();
+            q.Parameters.Add(r.bw(1371368742), SqlDbType.NVarChar, 100).Value = textEdit9.Text.Trim();
+            q.Parameters.Add(r.bw(1371368758), SqlDbType.NVarChar, 100).Value = textEdit12.Text.Trim();
             try { q.ExecuteNonQuery(); } catch (SqlException ex) {
                 SetOrShowErrMsg(r.bw(1371368713) + ex.Message);
                 return;
             } finally { q.Dispose(); }
 
-            EMD_Staffs.Actions.emd_receipt.buyType = (int)((BaseEdit)wp).EditValue;
-            if ((int)((BaseEdit)wp).EditValue == 2) {
-                EMD_Staffs.Actions.emd_receipt.buyerId = ((Control)wo).Text.Trim().ToUpper();
+            EMD_Staffs.Actions.emd_receipt.buyType = (int)c_WhouseParent.EditValue;
+            if ((int)c_WhouseParent.EditValue == 2) {
+                EMD_Staffs.Actions.emd_receipt.buyerId = textEdit14.Text.Trim().ToUpper();
             } else {
                 // A buyer id is sent only for buy type 2; other types send DBNull.
                 EMD_Staffs.Actions.emd_receipt.buyerId = DBNull.Value;
             }
-            EMD_Staffs.Actions.emd_receipt.issuerId = ((Control)wq).Text.Trim().ToUpper();
+            EMD_Staffs.Actions.emd_receipt.issuerId = c_Employee.Text.Trim().ToUpper();
 
             if (DefaultSettings.emdjor_Version == DefaultSettings.EMDJOR_VERSION.EBM_API) {
                 // The user id is appended straight into the command text, while the issuer number
                 // is passed as a parameter.
                 SqlCommand q1 = new SqlCommand(r.bw(1371368892)
                     + FormPlugin.UserID.ToString(), Conn);
-                q1.Parameters.Add(r.bw(1371357538), SqlDbType.NVarChar, 50).Value = ((Control)wq).Text.Trim().ToUpper();
+                q1.Parameters.Add(r.bw(1371357538), SqlDbType.NVarChar, 50).Value = c_Employee.Text.Trim().ToUpper();
                 try { q1.ExecuteNonQuery(); } catch (SqlException ex) {
                     SetOrShowErrMsg(r.bw(1371368494) + ex.Message);
                     return;

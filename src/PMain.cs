@@ -25,17 +25,17 @@ namespace QuaraTo
         private bool settings;
         private bool settingp;
 
-        Boolean DiscountYes = true;
+        Boolean handleCellChanges = true;
         Boolean DiscountNo = true;
-        string NoAmount = r.bw(1371358460);
-        string Cat2 = r.bw(1371358407);
+        string tSales = r.bw(1371358460);
+        string tPatient = r.bw(1371358407);
         private Keys beforekey;
         private Keys afterkey;
         private Keys lasthotkey;
-        private bool KeyUpWork;
-        private int defWidth;
-        private int defHeight;
-        private int HotKeyMode = 3;
+        private bool gridEnterFlag;
+        private int flashTick;
+        private int flashCount;
+        private int flashTimes = 3;
 
         public List<Control> activeControlList = new List<Control>();
 
@@ -132,7 +132,7 @@ namespace QuaraTo
         private DevExpress.XtraEditors.TextEdit textEdit14;
         private DevExpress.XtraEditors.LookUpEdit c_WhouseParent;
         private DevExpress.XtraEditors.TextEdit c_Employee;
-        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.Timer WarningClearTimer;
         private DevExpress.XtraEditors.SimpleButton simpleButton7;
 
         public PMain()

@@ -232,7 +232,7 @@ namespace QuaraTo.Tests
             {
                 TextEdit field = Host.Get<TextEdit>(form, "textEdit14");
                 Host.Call(form, "WarningBack", field);
-                System.Windows.Forms.Timer timer = Host.Get<System.Windows.Forms.Timer>(form, "timer1");
+                System.Windows.Forms.Timer timer = Host.Get<System.Windows.Forms.Timer>(form, "WarningClearTimer");
                 Assert.True(timer.Enabled);
                 var colours = Enumerable.Range(0, 7).Select(_ => { Host.Call(form, "TimerTick", timer, EventArgs.Empty); return field.BackColor; }).ToList();
                 Assert.Equal(new[] { Color.Yellow, Color.White, Color.Yellow, Color.White, Color.Yellow, Color.White, Color.White }, colours);
