@@ -247,11 +247,10 @@ namespace QuaraTo
         private GridColumn gridColumn103;
 
         private DataSet source = new DataSet();
-        private DataSet gl => source;
         // Names of the tables that the loads fill in source.
-        private string gm = "getJorData";
-        private string go = "getEMDData";
-        private string gp = "selectDataJsonStatisticsAndTransactions";
+        private string DT_JOR = "getJorData";
+        private string DT_EMD = "getEMDData";
+        private string DT_SENDTOSERVER = "selectDataJsonStatisticsAndTransactions";
         private string DT_BASEINFO = "DT_BASEINFO";
         private string DT_EMP = "DT_EMP";
         private int sequenceOfEn;
@@ -286,16 +285,16 @@ namespace QuaraTo
         {
             getJorData();
             foreach (GridControl list in new[] { gridControl, gridControlJor, gridControlWait, gridControlBookmark, gridControlRemove })
-                list.DataSource = source.Tables[gm];
+                list.DataSource = source.Tables[DT_JOR];
             getJorDataForSendToServer();
-            gridControl9.DataSource = source.Tables[gp];
+            gridControl9.DataSource = source.Tables[DT_SENDTOSERVER];
         }
 
         /// <summary>Refills the report grid.</summary>
         private void repEMD_AllControl_Load()
         {
             getEMDData();
-            gridControlTailan.DataSource = source.Tables[go];
+            gridControlTailan.DataSource = source.Tables[DT_EMD];
         }
 
         private void xtraTabPage8_Resize(object sender, EventArgs e)
@@ -303,13 +302,13 @@ namespace QuaraTo
             panelReport.Left = Math.Max(0, (xtraTabPage8.Width - panelReport.Width) / 2);
         }
 
-        // The names FND_JorList.cs and FND_JorList.Queries.cs use for the designer's controls.
+        // The names FND_JorList.cs uses for the designer's controls.
         private XtraTabControl tcView => xtraTabControl1;
-        private XtraTabPage tcl => xtraTabPage1;
-        private XtraTabPage tcj => xtraTabPage2;
-        private XtraTabPage tck => xtraTabPage3;
-        private XtraTabPage tcm => xtraTabPage4;
-        private XtraTabPage tcr => xtraTabPage5;
+        private XtraTabPage tabList => xtraTabPage1;
+        private XtraTabPage tabJor => xtraTabPage2;
+        private XtraTabPage tabWait => xtraTabPage3;
+        private XtraTabPage tabBookmark => xtraTabPage4;
+        private XtraTabPage tabRemove => xtraTabPage5;
         private GridView gridView => gridView1;
         private GridView gridViewJor => gridView2;
         private GridView gridViewWait => gridView3;
@@ -322,20 +321,15 @@ namespace QuaraTo
         private GridControl gridControlRemove => gridControl5;
         private GridControl gridControlEmp => gridControl6;
         private GridControl gridControlTailan => gridControl7;
-        private GridControl gc => gridControl8;
+        private GridControl gridControlBaseInfo => gridControl8;
         private _dateEdit date_start => dateEditBegin;
         private _dateEdit date_end => dateEditEnd;
-        private _dateEdit ha => dateEditBegin;
-        private _dateEdit gz => dateEditEnd;
         private _dateEdit date_start1 => dateEditReportBegin;
         private _dateEdit date_end1 => dateEditReportEnd;
         private LookUpEdit warehouse => lookUpEdit2;
-        private LookUpEdit hk => lookUpEdit2;
         private LookUpEdit cbo_ReceiptType => lookUpEdit1;
-        private LookUpEdit ph => lookUpEdit1;
         private LookUpEdit warehouse1 => lookUpEdit3;
         private CheckEdit chk_ShowTimedout => checkEdit1;
-        private CheckEdit pi => checkEdit1;
         private RadioButton rdBtnTailan => radioButton1;
         private RadioButton rdBtnJorList => radioButton2;
     }

@@ -14,23 +14,23 @@ namespace QuaraTo
     {
         void getJorData()
         {
-            DBRes.AddParam(new SqlParameter("@if_date_start", SqlDbType.DateTime)).Value = ha.EditValue;
-            DBRes.AddParam(new SqlParameter("@if_date_end", SqlDbType.DateTime)).Value = gz.EditValue;
-            DBRes.AddParam(new SqlParameter("@if_emch_id", SqlDbType.Int)).Value = hk.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_date_start", SqlDbType.DateTime)).Value = date_start.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_date_end", SqlDbType.DateTime)).Value = date_end.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_emch_id", SqlDbType.Int)).Value = warehouse.EditValue;
             DBRes.AddParam(new SqlParameter("@if_is_urt_hugatsaatemsupp", SqlDbType.Bit)).Value = IsUrtHugatsaatEmSupp;
-            DBRes.AddParam(new SqlParameter("@if_camera_tarif_type_id", SqlDbType.Int)).Value = ph.EditValue;
-            DBRes.AddParam(new SqlParameter("@if_is_camera_machine", SqlDbType.Bit)).Value = pi.Checked;
-            DBRes.Fill(gl, "getJorData", gm, CommandType.StoredProcedure);
+            DBRes.AddParam(new SqlParameter("@if_camera_tarif_type_id", SqlDbType.Int)).Value = cbo_ReceiptType.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_is_camera_machine", SqlDbType.Bit)).Value = chk_ShowTimedout.Checked;
+            DBRes.Fill(source, "getJorData", DT_JOR, CommandType.StoredProcedure);
         }
         void getJorDataForSendToServer()
         {
-            DBRes.AddParam(new SqlParameter("@if_date_start", SqlDbType.DateTime)).Value = ha.EditValue;
-            DBRes.AddParam(new SqlParameter("@if_date_end", SqlDbType.DateTime)).Value = gz.EditValue;
-            DBRes.AddParam(new SqlParameter("@if_emch_id", SqlDbType.Int)).Value = hk.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_date_start", SqlDbType.DateTime)).Value = date_start.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_date_end", SqlDbType.DateTime)).Value = date_end.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_emch_id", SqlDbType.Int)).Value = warehouse.EditValue;
             DBRes.AddParam(new SqlParameter("@if_is_urt_hugatsaatemsupp", SqlDbType.Bit)).Value = IsUrtHugatsaatEmSupp;
-            DBRes.AddParam(new SqlParameter("@if_camera_tarif_type_id", SqlDbType.Int)).Value = ph.EditValue;
-            DBRes.AddParam(new SqlParameter("@if_is_camera_machine", SqlDbType.Bit)).Value = pi.Checked;
-            DBRes.Fill(gl, "selectDataJsonStatisticsAndTransactions", gp, CommandType.StoredProcedure);
+            DBRes.AddParam(new SqlParameter("@if_camera_tarif_type_id", SqlDbType.Int)).Value = cbo_ReceiptType.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_is_camera_machine", SqlDbType.Bit)).Value = chk_ShowTimedout.Checked;
+            DBRes.Fill(source, "selectDataJsonStatisticsAndTransactions", DT_SENDTOSERVER, CommandType.StoredProcedure);
         }
 
         void getEMDData()
@@ -40,12 +40,12 @@ namespace QuaraTo
                 DBRes.Params.Clear();
             }
 
-            DBRes.AddParam(new SqlParameter("@if_date_start", SqlDbType.DateTime)).Value = ha.EditValue;
-            DBRes.AddParam(new SqlParameter("@if_date_end", SqlDbType.DateTime)).Value = gz.EditValue;
-            DBRes.AddParam(new SqlParameter("@if_emch_type_id", SqlDbType.Int)).Value = hk.EditValue;
-            DBRes.AddParam(new SqlParameter("@if_camera_tarif_type_id", SqlDbType.Int)).Value = ph.EditValue;
-            DBRes.AddParam(new SqlParameter("@if_is_camera_machine", SqlDbType.Bit)).Value = pi.Checked;
-            DBRes.Fill(gl, "getEMDData", go, CommandType.StoredProcedure);
+            DBRes.AddParam(new SqlParameter("@if_date_start", SqlDbType.DateTime)).Value = date_start.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_date_end", SqlDbType.DateTime)).Value = date_end.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_emch_type_id", SqlDbType.Int)).Value = warehouse.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_camera_tarif_type_id", SqlDbType.Int)).Value = cbo_ReceiptType.EditValue;
+            DBRes.AddParam(new SqlParameter("@if_is_camera_machine", SqlDbType.Bit)).Value = chk_ShowTimedout.Checked;
+            DBRes.Fill(source, "getEMDData", DT_EMD, CommandType.StoredProcedure);
         }
     }
 }

@@ -40,7 +40,7 @@ namespace QuaraTo
             DBRes.AddParam(new SqlParameter(r.bw(1371346227), SqlDbType.Int)).Value = cbo_ReceiptType.EditValue;
             DBRes.Fill(source, r.bw(1371346207), DT_BASEINFO, CommandType.StoredProcedure);
             // The grid is bound to the refilled table, so it shows the latest result set.
-            gc.DataSource = source.Tables[DT_BASEINFO];
+            gridControlBaseInfo.DataSource = source.Tables[DT_BASEINFO];
 
         }
 
@@ -62,27 +62,27 @@ namespace QuaraTo
 
             try
             {
-                if (tcView.SelectedTabPage == tcl)
+                if (tcView.SelectedTabPage == tabList)
                 {
                     CurrentRow2 = gridView.GetFocusedDataRow();
                 }
 
-                if (tcView.SelectedTabPage == tcj)
+                if (tcView.SelectedTabPage == tabJor)
                 {
                     CurrentRow2 = gridViewJor.GetFocusedDataRow();
                 }
 
-                if (tcView.SelectedTabPage == tck)
+                if (tcView.SelectedTabPage == tabWait)
                 {
                     CurrentRow2 = gridViewWait.GetFocusedDataRow();
                 }
 
-                if (tcView.SelectedTabPage == tcm)
+                if (tcView.SelectedTabPage == tabBookmark)
                 {
                     CurrentRow2 = gridViewBookmark.GetFocusedDataRow();
                 }
 
-                if (tcView.SelectedTabPage == tcr)
+                if (tcView.SelectedTabPage == tabRemove)
                 {
                     CurrentRow2 = gridViewRemove.GetFocusedDataRow();
                 }
@@ -192,7 +192,7 @@ namespace QuaraTo
 
             DataRow CurrentRow2 = null;
 
-            if (tcView.SelectedTabPage == tcl)
+            if (tcView.SelectedTabPage == tabList)
             {
                 try
                 {
@@ -201,7 +201,7 @@ namespace QuaraTo
                 catch { return; }
             }
 
-            if (tcView.SelectedTabPage == tcj)
+            if (tcView.SelectedTabPage == tabJor)
             {
                 try
                 {
@@ -210,7 +210,7 @@ namespace QuaraTo
                 catch { return; }
             }
 
-            if (tcView.SelectedTabPage == tck)
+            if (tcView.SelectedTabPage == tabWait)
             {
                 try
                 {
@@ -219,7 +219,7 @@ namespace QuaraTo
                 catch { return; }
             }
 
-            if (tcView.SelectedTabPage == tcm)
+            if (tcView.SelectedTabPage == tabBookmark)
             {
                 try
                 {
@@ -228,7 +228,7 @@ namespace QuaraTo
                 catch { return; }
             }
 
-            if (tcView.SelectedTabPage == tcr)
+            if (tcView.SelectedTabPage == tabRemove)
             {
                 try
                 {
@@ -270,7 +270,7 @@ namespace QuaraTo
         {
             String full_id = string.Empty;
 
-            if (tcView.SelectedTabPage == tcl)
+            if (tcView.SelectedTabPage == tabList)
             {
                 try
                 {
@@ -281,7 +281,7 @@ namespace QuaraTo
                 catch { return; }
             }
 
-            if (tcView.SelectedTabPage == tcj)
+            if (tcView.SelectedTabPage == tabJor)
             {
                 try
                 {
@@ -290,7 +290,7 @@ namespace QuaraTo
                 catch { return; }
             }
 
-            if (tcView.SelectedTabPage == tck)
+            if (tcView.SelectedTabPage == tabWait)
             {
                 try
                 {
@@ -299,7 +299,7 @@ namespace QuaraTo
                 catch { return; }
             }
 
-            if (tcView.SelectedTabPage == tcm)
+            if (tcView.SelectedTabPage == tabBookmark)
             {
                 try
                 {
@@ -308,7 +308,7 @@ namespace QuaraTo
                 catch { return; }
             }
 
-            if (tcView.SelectedTabPage == tcr)
+            if (tcView.SelectedTabPage == tabRemove)
             {
                 try
                 {
@@ -321,27 +321,27 @@ namespace QuaraTo
 
             String bill_id_for_edit = string.Empty;
 
-            if (tcView.SelectedTabPage == tcl)
+            if (tcView.SelectedTabPage == tabList)
             {
                 bill_id_for_edit = gridView.GetFocusedDataRow()[r.bw(1371346294)].ToString();
             }
 
-            if (tcView.SelectedTabPage == tcj)
+            if (tcView.SelectedTabPage == tabJor)
             {
                 bill_id_for_edit = gridViewJor.GetFocusedDataRow()[r.bw(1371346294)].ToString();
             }
 
-            if (tcView.SelectedTabPage == tck)
+            if (tcView.SelectedTabPage == tabWait)
             {
                 bill_id_for_edit = gridViewWait.GetFocusedDataRow()[r.bw(1371346294)].ToString();
             }
 
-            if (tcView.SelectedTabPage == tcm)
+            if (tcView.SelectedTabPage == tabBookmark)
             {
                 bill_id_for_edit = gridViewBookmark.GetFocusedDataRow()[r.bw(1371346294)].ToString();
             }
 
-            if (tcView.SelectedTabPage == tcr)
+            if (tcView.SelectedTabPage == tabRemove)
             {
                 bill_id_for_edit = gridViewRemove.GetFocusedDataRow()[r.bw(1371346294)].ToString();
             }
@@ -423,27 +423,27 @@ namespace QuaraTo
                 // worked in.
                 int focusedRowHandle = 0;
 
-                if (tcView.SelectedTabPage == tcl)
+                if (tcView.SelectedTabPage == tabList)
                 {
                     focusedRowHandle = gridView.FocusedRowHandle;
                 }
 
-                if (tcView.SelectedTabPage == tcj)
+                if (tcView.SelectedTabPage == tabJor)
                 {
                     focusedRowHandle = gridViewJor.FocusedRowHandle;
                 }
 
-                if (tcView.SelectedTabPage == tck)
+                if (tcView.SelectedTabPage == tabWait)
                 {
                     focusedRowHandle = gridViewWait.FocusedRowHandle;
                 }
 
-                if (tcView.SelectedTabPage == tcm)
+                if (tcView.SelectedTabPage == tabBookmark)
                 {
                     focusedRowHandle = gridViewBookmark.FocusedRowHandle;
                 }
 
-                if (tcView.SelectedTabPage == tcr)
+                if (tcView.SelectedTabPage == tabRemove)
                 {
                     focusedRowHandle = gridViewRemove.FocusedRowHandle;
                 }
@@ -454,7 +454,7 @@ namespace QuaraTo
                 gridView_load();
                 repEMD_AllControl_Load();
 
-                if (tcView.SelectedTabPage == tcl)
+                if (tcView.SelectedTabPage == tabList)
                 {
                     // The saved handle is clamped to the new row count. Example: with row 7
                     // focused and 5 rows left, focus moves to row 4. An empty grid gets -1,
@@ -469,7 +469,7 @@ namespace QuaraTo
                     }
                 }
 
-                if (tcView.SelectedTabPage == tcj)
+                if (tcView.SelectedTabPage == tabJor)
                 {
                     if (gridViewJor.RowCount > focusedRowHandle)
                     {
@@ -481,7 +481,7 @@ namespace QuaraTo
                     }
                 }
 
-                if (tcView.SelectedTabPage == tck)
+                if (tcView.SelectedTabPage == tabWait)
                 {
                     if (gridViewWait.RowCount > focusedRowHandle)
                     {
@@ -493,7 +493,7 @@ namespace QuaraTo
                     }
                 }
 
-                if (tcView.SelectedTabPage == tcm)
+                if (tcView.SelectedTabPage == tabBookmark)
                 {
                     if (gridViewBookmark.RowCount > focusedRowHandle)
                     {
@@ -505,7 +505,7 @@ namespace QuaraTo
                     }
                 }
 
-                if (tcView.SelectedTabPage == tcr)
+                if (tcView.SelectedTabPage == tabRemove)
                 {
                     if (gridViewRemove.RowCount > focusedRowHandle)
                     {
