@@ -60,46 +60,46 @@ namespace QuaraTo
 		private void RecalculateRow(string fieldName)
 		{
 			DataRow data;
-			decimal num = 0M;
-			decimal num2 = 0M;
-			decimal num3 = 0M;
-			decimal num4 = 0M;
-			decimal num5 = 0M;
+			decimal quantity = 0M;
+			decimal unitPrice = 0M;
+			decimal total = 0M;
+			decimal orderAmount = 0M;
+			decimal discount = 0M;
 
 			
 			if (!NULL.Contains(bandedGridView1.GetFocusedDataRow()[(r.bw(1371343104))]))
 			{
-				num = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]);
+				quantity = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]);
 			}
 			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343126)]))
 			{
-				num2 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343126)]);
+				unitPrice = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343126)]);
 			}
 			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]))
 			{
-				num3 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]);
+				total = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]);
 			}
 			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371341566)]))
 			{
-				num4 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371341566)]);
+				orderAmount = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371341566)]);
 			}
 			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]))
 			{
-				num5 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]);
+				discount = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]);
 			}
 			int dataSourceRowIndex = this.bandedGridView1.GetDataSourceRowIndex(bandedGridView1.FocusedRowHandle);
 
 			data = this.ds.Tables[tDetails].Rows[dataSourceRowIndex];
 			
 			// A zero quantity skips everything, so neither branch divides by it.
-			if (num != 0.0M)
+			if (quantity != 0.0M)
 			{
 				// Lines of receipt type 1 with the flag set keep the total fixed and derive the
 				// unit price from it, since the payable amount depends on the discount.
 				if (Convert.ToInt32(emd_receipt.receiptType) == 1 && Convert.ToBoolean(data[r.bw(1371358744)]))
 				{
-					data[r.bw(1371343126)] = num3 / num;
-					data[r.bw(1371359206)] = num3 - num5;
+					data[r.bw(1371343126)] = total / quantity;
+					data[r.bw(1371359206)] = total - discount;
 					return;
 				}
 				else
@@ -110,13 +110,13 @@ namespace QuaraTo
 
 						// A quantity change outside the flagged case resets the discount, making
 						// payable equal to the total.
-						data[r.bw(1371343210)] = num2 * num;
+						data[r.bw(1371343210)] = unitPrice * quantity;
 						data[r.bw(1371359131)] = 0M;
-						data[r.bw(1371359206)] = num2 * num;
+						data[r.bw(1371359206)] = unitPrice * quantity;
 					}
 					if (fieldName == r.bw(1371343210))
 					{
-						data[r.bw(1371343126)] = num3 / num;
+						data[r.bw(1371343126)] = total / quantity;
 					}
 				}
 			}
@@ -124,15 +124,15 @@ namespace QuaraTo
 
 		private void RecalculatePayable()
 		{
-			decimal num = 0M;
-			decimal num2 = 0M;
+			decimal total = 0M;
+			decimal discount = 0M;
 			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]))
 			{
-				num = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]);
+				total = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]);
 			}
 			if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]))
 			{
-				num2 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]);
+				discount = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]);
 			}
 
 			int dataSourceRowIndex = this.bandedGridView1.GetDataSourceRowIndex(bandedGridView1.FocusedRowHandle);
@@ -141,7 +141,7 @@ namespace QuaraTo
 			// payable equal to the total.
 			if (Convert.ToInt32(emd_receipt.receiptType) == 1 && Convert.ToBoolean(this.ds.Tables[tDetails].Rows[dataSourceRowIndex][r.bw(1371358744)]))
 			{
-				ds.Tables[tDetails].Rows[dataSourceRowIndex][r.bw(1371359206)] = num - num2;
+				ds.Tables[tDetails].Rows[dataSourceRowIndex][r.bw(1371359206)] = total - discount;
 			}
 		}
 
@@ -180,21 +180,21 @@ namespace QuaraTo
 					string text = gridView.GetFocusedDataRow()[r.bw(1371342624)].ToString();
 					// Defaults of 5 and -1 go into the filter when the current medicine has no
 					// matching row or the values are empty.
-					int num = 5;
+					int status = 5;
 					int num2 = -1;
-					int num3 = NULL.Contains(gridView.GetFocusedDataRow()[r.bw(1371341363)]) ? -1 : Convert.ToInt32(gridView.GetFocusedDataRow()[r.bw(1371341363)]);
+					int medicineId = NULL.Contains(gridView.GetFocusedDataRow()[r.bw(1371341363)]) ? -1 : Convert.ToInt32(gridView.GetFocusedDataRow()[r.bw(1371341363)]);
 
-					DataRow[] array = this.ds.Tables[tchoose].Select(r.bw(1371363563) + num3.ToString());
+					DataRow[] array = this.ds.Tables[tchoose].Select(r.bw(1371363563) + medicineId.ToString());
 
 					if (array.Length != 0 && !NULL.Contains(array[0][r.bw(1371341013)]))
 					{
-						num = Convert.ToInt32(array[0][r.bw(1371341013)]);
+						status = Convert.ToInt32(array[0][r.bw(1371341013)]);
 					}
 					if (array.Length != 0 && !NULL.Contains(array[0][r.bw(1371347800)]))
 					{
 						num2 = Convert.ToInt32(array[0][r.bw(1371347800)]);
 					}
-					this.dView.RowFilter = r.bw(1371367811) + text + r.bw(1371366472) + num.ToString() + r.bw(1371366482) + num2.ToString();
+					this.dView.RowFilter = r.bw(1371367811) + text + r.bw(1371366472) + status.ToString() + r.bw(1371366482) + num2.ToString();
 					lookUpEdit.Properties.DataSource = this.dView;
 				}
 				return;
@@ -232,23 +232,23 @@ namespace QuaraTo
 
 			if (e.Column.FieldName == r.bw(1371341363))
 			{
-				int num = -1;
-				decimal num2;
+				int medicineId = -1;
+				decimal amount;
 				if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371341363)]))
 				{
-					num = Convert.ToInt32(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371341363)]);
+					medicineId = Convert.ToInt32(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371341363)]);
 					// array[0] is used below without a length check, so the medicine id must exist
 					// in the table.
-					DataRow[] array = this.ds.Tables[tchoose].Select(r.bw(1371363563) + num.ToString());
+					DataRow[] array = this.ds.Tables[tchoose].Select(r.bw(1371363563) + medicineId.ToString());
 
-					num2 = 0.0M;
+					amount = 0.0M;
 					decimal unitPrice = 0.0M ;
 					decimal unitDiscount = 0.0M ;
 
 
 					if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359148)]))
 					{
-						num2 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359148)]);
+						amount = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359148)]);
 					}
 					if (!NULL.Contains(array[0][r.bw(1371359099)]))
 					{
@@ -269,13 +269,13 @@ namespace QuaraTo
 						data[r.bw(1371359099)] = unitPrice;
 						data[r.bw(1371349375)] = unitDiscount;
 						data[r.bw(1371359052)] = unitPrice - unitDiscount;
-						data[r.bw(1371341566)] = unitPrice * num2;
-						data[r.bw(1371343224)] = unitDiscount * num2;
-						data[r.bw(1371359137)] = (unitPrice - unitDiscount) * num2;
+						data[r.bw(1371341566)] = unitPrice * amount;
+						data[r.bw(1371343224)] = unitDiscount * amount;
+						data[r.bw(1371359137)] = (unitPrice - unitDiscount) * amount;
 						data[r.bw(1371343126)] = unitPrice;
-						data[r.bw(1371343210)] = unitPrice * num2;
-						data[r.bw(1371359131)] = unitDiscount * num2;
-						data[r.bw(1371359206)] = (unitPrice - unitDiscount) * num2;
+						data[r.bw(1371343210)] = unitPrice * amount;
+						data[r.bw(1371359131)] = unitDiscount * amount;
+						data[r.bw(1371359206)] = (unitPrice - unitDiscount) * amount;
 
 					}
 					else
@@ -283,13 +283,13 @@ namespace QuaraTo
 						data[r.bw(1371359099)] = unitPrice;
 						data[r.bw(1371349375)] = 0.0m;
 						data[r.bw(1371359052)] = unitPrice;
-						data[r.bw(1371341566)] = unitPrice * num2;
+						data[r.bw(1371341566)] = unitPrice * amount;
 						data[r.bw(1371343224)] = 0.0m;
-						data[r.bw(1371359137)] = unitPrice * num2;
+						data[r.bw(1371359137)] = unitPrice * amount;
 						data[r.bw(1371343126)] = unitPrice;
-						data[r.bw(1371343210)] = unitPrice * num2;
+						data[r.bw(1371343210)] = unitPrice * amount;
 						data[r.bw(1371359131)] = 0.0m;
-						data[r.bw(1371359206)] = unitPrice * num2;
+						data[r.bw(1371359206)] = unitPrice * amount;
 					}
 				
 					if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359116)]))
@@ -298,34 +298,34 @@ namespace QuaraTo
 						// aggregate's list price and reprices the current quantity.
 						if (Convert.ToInt32(emd_receipt.receiptType) != 1 || !Convert.ToBoolean(data[r.bw(1371358744)]))
 						{
-							int num3 = Convert.ToInt32(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359116)]);
-							num2 = 0.0M;
+							int aggregateId = Convert.ToInt32(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359116)]);
+							amount = 0.0M;
 							if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]))
 							{
-								num2 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]);
+								amount = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]);
 							}
 
-							decimal num4 = Convert.ToDecimal(this.ds.Tables[tInfo].Select(r.bw(1371367647) + num3.ToString())[0][r.bw(1371347067)]);
-							data[r.bw(1371343126)] = num4;
-							data[r.bw(1371343210)] = num4 * num2;
+							decimal listPrice = Convert.ToDecimal(this.ds.Tables[tInfo].Select(r.bw(1371367647) + aggregateId.ToString())[0][r.bw(1371347067)]);
+							data[r.bw(1371343126)] = listPrice;
+							data[r.bw(1371343210)] = listPrice * amount;
 							data[r.bw(1371359131)] = 0M;
-							data[r.bw(1371359206)] = num4 * num2;
+							data[r.bw(1371359206)] = listPrice * amount;
 						}
 						else
 						{
-							object obj2 = DBNull.Value;
+							object aggregate = DBNull.Value;
 
 							// For flagged lines, the aggregate is reloaded from the database for
 							// the new medicine; an empty result clears it.
-							DBRes.Fill(this.ds, r.bw(1371366536) + num.ToString() + r.bw(1371366621), r.bw(1371371801));
+							DBRes.Fill(this.ds, r.bw(1371366536) + medicineId.ToString() + r.bw(1371366621), r.bw(1371371801));
 
 							if (this.ds.Tables[r.bw(1371371801)].Rows.Count > 0)
 							{
-								obj2 = this.ds.Tables[r.bw(1371371801)].Rows[0][0];
+								aggregate = this.ds.Tables[r.bw(1371371801)].Rows[0][0];
 							}
 							data[r.bw(1371358780)] = false;
 
-							if (NULL.Contains(obj2))
+							if (NULL.Contains(aggregate))
 							{
 								data[r.bw(1371357764)] = DBNull.Value;
 								data[r.bw(1371359116)] = DBNull.Value;
@@ -333,7 +333,7 @@ namespace QuaraTo
 							else
 							{
 								data[r.bw(1371357764)] = DBNull.Value;
-								data[r.bw(1371359116)] = obj2;
+								data[r.bw(1371359116)] = aggregate;
 							}
 						}
 					}
@@ -366,51 +366,51 @@ namespace QuaraTo
 
 		private void ApplyAggregate(object value)
 		{
-			int num = this.bandedGridView1.GetDataSourceRowIndex(bandedGridView1.FocusedRowHandle);
-			DataRow data = this.ds.Tables[tDetails].Rows[num];
+			int dataSourceRowIndex = this.bandedGridView1.GetDataSourceRowIndex(bandedGridView1.FocusedRowHandle);
+			DataRow data = this.ds.Tables[tDetails].Rows[dataSourceRowIndex];
 			// Clearing the flag makes DetailsView_CellValueChanged ignore this write, so setting
 			// the aggregate does not trigger the medicine recalculation again.
 			this.handleCellChanges = false;
 			data[r.bw(1371359116)] = value;
 			
 			this.handleCellChanges = true;
-			int num2 = -1;
+			int aggregateId = -1;
 
 			if (!NULL.Contains(value))
 			{
-				num2 = Convert.ToInt32(value);
+				aggregateId = Convert.ToInt32(value);
 				// Indexing array[0] assumes the aggregate id exists in the table; an unknown id
 				// throws.
-				DataRow[] array = this.ds.Tables[tInfo].Select(r.bw(1371367647) + num2.ToString());
+				DataRow[] array = this.ds.Tables[tInfo].Select(r.bw(1371367647) + aggregateId.ToString());
 				if (this.settingp)
 				{
 					data[r.bw(1371357764)] = array[0][r.bw(1371357764)];
 				}
-				decimal num3 = 0.0M;
-				decimal num5 = 0.0M;
-				decimal num6 = 1.0M;
-				decimal num7 = 0.0M;
-				decimal num8 = 1.0M;
-				decimal num9 = 1.0M;
-				decimal num10 = 0.0M;
+				decimal quantity = 0.0M;
+				decimal listPrice = 0.0M;
+				decimal multiplier = 1.0M;
+				decimal total = 0.0M;
+				decimal prescribedAmount = 1.0M;
+				decimal divisor = 1.0M;
+				decimal storedUnitPrice = 0.0M;
 				bool flagvn = false;
 
 				if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]))
 				{
-					num3 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]);
+					quantity = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343104)]);
 				}
 				if (!NULL.Contains(data[r.bw(1371359148)]))
 				{
-					num8 = Convert.ToDecimal(data[r.bw(1371359148)]);
+					prescribedAmount = Convert.ToDecimal(data[r.bw(1371359148)]);
 				}
 				if (!NULL.Contains(data[r.bw(1371342388)]) && Convert.ToDecimal(data[r.bw(1371342388)]) != 0.0m)
 				{
-					num9 = Convert.ToDecimal(data[r.bw(1371342388)]);
+					divisor = Convert.ToDecimal(data[r.bw(1371342388)]);
 				}
 
 				if (!NULL.Contains(data[r.bw(1371359099)]))
 				{
-					num10 = Convert.ToDecimal(data[r.bw(1371359099)]);
+					storedUnitPrice = Convert.ToDecimal(data[r.bw(1371359099)]);
 				}
 				if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371359131)]))
 				{
@@ -418,7 +418,7 @@ namespace QuaraTo
 				}
 				if (!NULL.Contains(array[0][r.bw(1371347067)]) && Convert.ToDecimal(array[0][r.bw(1371347067)]) != 0.0M)
 				{
-					num5 = Convert.ToDecimal(array[0][r.bw(1371347067)]);
+					listPrice = Convert.ToDecimal(array[0][r.bw(1371347067)]);
 				}
 				else
 				{
@@ -428,77 +428,77 @@ namespace QuaraTo
 				}
 				if (!NULL.Contains(array[0][r.bw(1371359169)]) && Convert.ToDecimal(array[0][r.bw(1371359169)]) != 0.0M)
 				{
-					num6 = Convert.ToDecimal(array[0][r.bw(1371359169)]);
+					multiplier = Convert.ToDecimal(array[0][r.bw(1371359169)]);
 				}
 				if (!NULL.Contains(array[0][r.bw(1371359188)]))
 				{
 					flagvn = Convert.ToBoolean(array[0][r.bw(1371359188)]);
 				}
 	
-				data[r.bw(1371343126)] = num5;
+				data[r.bw(1371343126)] = listPrice;
 				data[r.bw(1371359188)] = flagvn;
 				data[r.bw(1371358780)] = false;
-				data[r.bw(1371359169)] = num6;
+				data[r.bw(1371359169)] = multiplier;
 				if (Convert.ToInt32(emd_receipt.receiptType) == 1 && Convert.ToBoolean(data[r.bw(1371358744)]))
 				{
-					decimal num11 = 0M;
-					object obj = null;
+					decimal newQuantity = 0M;
+					object quantityFound = null;
 					DataRow[] array2 = this.ds.Tables[tchoose].Select(r.bw(1371363563) + data[r.bw(1371341363)].ToString());
 					// A matching type code on the medicine row takes the prescribed amount
 					// directly and skips the database lookup.
 					if (array2.Length != 0 && !NULL.Contains(array2[0][r.bw(1371347965)]) && array2[0][r.bw(1371347965)].ToString() == r.bw(1371371964))
 					{
-						obj = num8;
+						quantityFound = prescribedAmount;
 					}
 					// LookupQuantity returns null both when the query fails and when it finds no
 					// row; either case falls through to the price-ratio rules.
-					if (obj == null)
+					if (quantityFound == null)
 					{
-						obj = this.LookupQuantity(num2, Convert.ToInt32(data[r.bw(1371341363)]), num8);
+						quantityFound = this.LookupQuantity(aggregateId, Convert.ToInt32(data[r.bw(1371341363)]), prescribedAmount);
 					}
-					if (obj != null)
+					if (quantityFound != null)
 					{
-						num11 = Convert.ToDecimal(obj);
+						newQuantity = Convert.ToDecimal(quantityFound);
 					}
 					else
 					{
 						if (!NULL.Contains(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]))
 						{
-							num7 = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]);
+							total = Convert.ToDecimal(this.bandedGridView1.GetFocusedDataRow()[r.bw(1371343210)]);
 						}
 						// Prescribed amount is converted by the divisor, which is 1 when unset or
 						// zero so these divisions never divide by zero. Example: 20 prescribed
 						// with a divisor of 10 gives 2.
-						decimal num12 = num8 / num9;
-						decimal num13 = num10 * num9;
-						decimal num14 = num5;
-						if (num6 > 1.0M)
+						decimal prescribedPacks = prescribedAmount / divisor;
+						decimal storedPackPrice = storedUnitPrice * divisor;
+						decimal listPackPrice = listPrice;
+						if (multiplier > 1.0M)
 						{
 							// A multiplier above 1 rescales the list price by the divisor before
 							// it is compared with the stored unit price.
-							num14 = num5 / num6 * num9;
+							listPackPrice = listPrice / multiplier * divisor;
 						}
 						// When the stored unit price is below the list price: a list/stored ratio
 						// under 2 keeps the prescribed quantity scaled to packs and marks the
 						// line; otherwise (a stored price of zero included) quantity is derived
 						// from the current total divided by the list price.
-						if (num13 < num14)
+						if (storedPackPrice < listPackPrice)
 						{
-							if (num13 != 0 && num14 / num13 < 2.0M)
+							if (storedPackPrice != 0 && listPackPrice / storedPackPrice < 2.0M)
 							{
-								if (num6 == 1.0M)
+								if (multiplier == 1.0M)
 								{
-									num11 = num12;
+									newQuantity = prescribedPacks;
 								}
 								else
 								{
-									num11 = num12 * (num9 / num6);
+									newQuantity = prescribedPacks * (divisor / multiplier);
 								}
 								data[r.bw(1371358780)] = true;
 							}
 							else
 							{
-								num11 = num7 / num5;
+								newQuantity = total / listPrice;
 							}
 						}
 						else
@@ -507,28 +507,28 @@ namespace QuaraTo
 							// divisor of 1: stored 130, list 100 gives 1.3, so quantity stays at
 							// the prescribed amount; 160/100 gives 1.6, so quantity is 1.5 times
 							// it; 190/100 gives 1.9, so it is doubled.
-							decimal num15 = num13 / num14;
+							decimal priceRatio = storedPackPrice / listPackPrice;
 							
-							if (num15 < 2.0M)
+							if (priceRatio < 2.0M)
 							{
-								if (num6 == 1.0M)
+								if (multiplier == 1.0M)
 								{
-									if (num15 >= 1.0M && num15 <= 1.33M)
+									if (priceRatio >= 1.0M && priceRatio <= 1.33M)
 									{
-										num11 = num12;
+										newQuantity = prescribedPacks;
 									}
-									if (num15 > 1.33M && num15 <= 1.75M)
+									if (priceRatio > 1.33M && priceRatio <= 1.75M)
 									{
-										num11 = num12 * 1.5M;
+										newQuantity = prescribedPacks * 1.5M;
 									}
-									if (num15 > 1.75M && num15 < 2.0M)
+									if (priceRatio > 1.75M && priceRatio < 2.0M)
 									{
-										num11 = num12 * 2.0M;
+										newQuantity = prescribedPacks * 2.0M;
 									}
 								}
 								else
 								{
-									num11 = num12 * (num9 / num6);
+									newQuantity = prescribedPacks * (divisor / multiplier);
 								}
 								data[r.bw(1371358780)] = true;
 							}
@@ -537,15 +537,15 @@ namespace QuaraTo
 								// For ratios of 2 or more, the ratio is accepted only within 30%
 								// of the divisor. Example: a divisor of 10 accepts ratios from 7
 								// to 13, and then the prescribed amount is used unchanged.
-								decimal num16 = 0.3M;
-								if (num15 >= num9 - num16 * num9 && num15 <= num9 + num16 * num9)
+								decimal tolerance = 0.3M;
+								if (priceRatio >= divisor - tolerance * divisor && priceRatio <= divisor + tolerance * divisor)
 								{
-									num11 = num8;
+									newQuantity = prescribedAmount;
 									data[r.bw(1371358780)] = true;
 								}
 								else
 								{
-									num11 = num7 / num5;
+									newQuantity = total / listPrice;
 								}
 							}
 						}
@@ -554,20 +554,20 @@ namespace QuaraTo
 					// multiplied back by the multiplier.
 					if (flagvn)
 					{
-						num11 = num11 * num6;
+						newQuantity = newQuantity * multiplier;
 					}
-					data[r.bw(1371343104)] = num11;
+					data[r.bw(1371343104)] = newQuantity;
 					// Unit price is recomputed from the unchanged total. A derived quantity of
 					// zero keeps the list price set above.
-					if (num11 != 0) data[r.bw(1371343126)] = Convert.ToDecimal(data[r.bw(1371343210)]) / num11;
+					if (newQuantity != 0) data[r.bw(1371343126)] = Convert.ToDecimal(data[r.bw(1371343210)]) / newQuantity;
 				}
 				// Unflagged lines price the current quantity at the list price with no discount
 				// and end here.
 				if (Convert.ToInt32(emd_receipt.receiptType) != 1 || !Convert.ToBoolean(data[r.bw(1371358744)]))
 				{
-					data[r.bw(1371343210)] = num5 * num3;
+					data[r.bw(1371343210)] = listPrice * quantity;
 					data[r.bw(1371359131)] = 0M;
-					data[r.bw(1371359206)] = num5 * num3;
+					data[r.bw(1371359206)] = listPrice * quantity;
 					return;
 				}
 			}
