@@ -56,8 +56,6 @@ namespace QuaraTo
             DataRow CurrentRow2 = null;
             string full_id = string.Empty;
 
-            CurrentRow2 = null;
-
             string bill_id_for_edit = string.Empty;
 
             try
@@ -110,7 +108,7 @@ namespace QuaraTo
                 return;
             }
 
-            System.Data.DataRow[] CurrentUserRow1; CurrentUserRow1 = source.Tables[DT_EMP].Select(r.bw(1371346375) + emp_id.ToString());
+            DataRow[] CurrentUserRow1 = source.Tables[DT_EMP].Select(r.bw(1371346375) + emp_id.ToString());
 
             // Only the employee stored on the row may edit it. The lookup assumes that emp_id
             // exists in the employee table; an empty match fails at index 0.
