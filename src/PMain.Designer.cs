@@ -306,7 +306,7 @@ namespace QuaraTo
 			this.ws.Size = new System.Drawing.Size(25, 23);
 			this.ws.TabIndex = 63;
 			this.ws.Text = "...";
-			this.ws.Click += new System.EventHandler(simpleButton3_Click);
+			this.ws.Click += new System.EventHandler(BtnSavedReceipt_Click);
 			this.vh.ButtonStyle = BorderStyles.Flat;
 			this.vh.Location = new System.Drawing.Point(916, 32);
 			this.vh.Name = "simpleButton4";
@@ -314,7 +314,7 @@ namespace QuaraTo
 			this.vh.TabIndex = 62;
 			this.vh.Text = "...";
 			this.vh.ToolTip = "Эхлэсэн огноог засварлах боломжтой.";
-			this.vh.Click += new System.EventHandler(simpleButton1_Click);
+			this.vh.Click += new System.EventHandler(BtnInsuredList_Click);
 			this.vf.Location = new System.Drawing.Point(840, 15);
 			this.vf.Name = "labelControl5";
 			this.vf.Size = new System.Drawing.Size(61, 13);
@@ -336,7 +336,7 @@ namespace QuaraTo
 			this.ve.TabIndex = 58;
 			this.ve.Text = "...";
 			this.ve.ToolTip = "ААН-т хандах";
-			this.ve.Click += new System.EventHandler(simpleButton2_Click);
+			this.ve.Click += new System.EventHandler(BtnExportJson_Click);
 			this.um.Appearance.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.um.Appearance.ForeColor = System.Drawing.Color.Black;
 			this.um.Appearance.TextOptions.HAlignment = HorzAlignment.Far;
@@ -520,7 +520,7 @@ namespace QuaraTo
 			this.wp.Properties.ValueMember = "NewCrn";
 			this.wp.Size = new System.Drawing.Size(142, 20);
 			this.wp.TabIndex = 60;
-			this.wp.EditValueChanged += new System.EventHandler(cbWhoChoose_EditValueChanged);
+			this.wp.EditValueChanged += new System.EventHandler(c_WhouseParent_EditValueChanged);
 			this.vi.Appearance.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Bold);
 			this.vi.Appearance.Options.UseFont = true;
 			this.vi.Location = new System.Drawing.Point(173, 8);
@@ -981,9 +981,9 @@ namespace QuaraTo
 			// handler runs before each change, while the change can still be cancelled, and its
 			// EditValueChanged handler runs after it.
 			this.vw.ValueMember = "StatusName";
-			this.vw.EditValueChanged += new System.EventHandler(gridView2_ColumnFilterChanged);
-			this.vw.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(repositoryItemSpinEdit1_EditValueChanging);
-			this.vw.KeyDown += new System.Windows.Forms.KeyEventHandler(gridView2_KeyDown);
+			this.vw.EditValueChanged += new System.EventHandler(repositoryItemLookUpEdit2_EditValueChanged);
+			this.vw.EditValueChanging += new DevExpress.XtraEditors.Controls.ChangingEventHandler(repositoryItemLookUpEdit2_EditValueChanging);
+			this.vw.KeyDown += new System.Windows.Forms.KeyEventHandler(repositoryItemLookUpEdit2_KeyDown);
 			this.vx.AppearanceCell.BackColor = Color.FromArgb(192, 255, 255);
 			this.vx.AppearanceCell.Font = new System.Drawing.Font("Segoe UI", 8.25f, System.Drawing.FontStyle.Bold);
 			this.vx.AppearanceCell.Options.UseBackColor = true;
@@ -1075,9 +1075,9 @@ namespace QuaraTo
 			this.wc.Mask.EditMask = "n2";
 			this.wc.Name = "repositoryItemNeedAmountValue";
 			this.wc.ShowDropDown = ShowDropDown.Never;
-			this.wc.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(repositoryItemButtonEdit1_ButtonPressed);
-			this.wc.KeyDown += new System.Windows.Forms.KeyEventHandler(gridView1_KeyDown);
-			this.wc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(gridView1_KeyPress);
+			this.wc.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(repositoryItemCalcEdit4_ButtonClick);
+			this.wc.KeyDown += new System.Windows.Forms.KeyEventHandler(repositoryItemCalcEdit4_KeyDown);
+			this.wc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(repositoryItemCalcEdit4_KeyPress);
 			this.wd.AppearanceCell.BackColor = Color.FromArgb(255, 255, 192);
 			this.wd.AppearanceCell.Options.UseBackColor = true;
 			this.wd.AppearanceHeader.Options.UseTextOptions = true;

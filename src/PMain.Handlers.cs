@@ -134,7 +134,7 @@ namespace QuaraTo
             }
         }
 
-        private void simpleButton1_Click(object e, EventArgs a)
+        private void BtnInsuredList_Click(object sender, EventArgs e)
         {
             FDaatguulagchid f = new FDaatguulagchid();
             f.Conn = Conn;
@@ -142,7 +142,7 @@ namespace QuaraTo
             f.Dispose();
         }
 
-        private void simpleButton2_Click(object e, EventArgs a)
+        private void BtnExportJson_Click(object sender, EventArgs e)
         {
 
             // With no receipt or empty JSON, the export is skipped silently.
@@ -176,9 +176,9 @@ namespace QuaraTo
             sfd.Dispose();
         }
 
-        private void gridView1_KeyDown(object e, KeyEventArgs a)
+        private void repositoryItemCalcEdit4_KeyDown(object sender, KeyEventArgs e)
         {
-            lasthotkey = a.KeyCode;
+            lasthotkey = e.KeyCode;
 
             // Typing a quantity, or Backspace, opens the quantity dialog instead of editing the
             // cell.
@@ -193,22 +193,22 @@ namespace QuaraTo
             {
                 // Marking Delete as handled keeps the grid from acting on the key itself. The
                 // quantity dialog is shown instead.
-                a.Handled = true;
+                e.Handled = true;
                 FZaavarEmchQtyChange f = new FZaavarEmchQtyChange();
                 f.ShowDialog();
                 f.Dispose();
             }
         }
 
-        private void gridView1_KeyPress(object e, KeyPressEventArgs a)
+        private void repositoryItemCalcEdit4_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Every typed character is swallowed, so quantities change only through the dialog.
-            a.Handled = true;
+            e.Handled = true;
         }
 
-        private void repositoryItemButtonEdit1_ButtonPressed(object e, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs a)
+        private void repositoryItemCalcEdit4_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            if (a.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
+            if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)
             {
                 FZaavarEmchQtyChange f = new FZaavarEmchQtyChange();
                 f.ShowDialog();
@@ -216,35 +216,35 @@ namespace QuaraTo
             }
         }
 
-        private void repositoryItemSpinEdit1_EditValueChanging(object e, DevExpress.XtraEditors.Controls.ChangingEventArgs a)
+        private void repositoryItemLookUpEdit2_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             int oldValue = -1;
             int newValue = 1;
             // The defaults -1 and 1 differ, so a null old or new value still counts as a change
             // and is forwarded.
-            if (!NULL.Contains(a.OldValue))
+            if (!NULL.Contains(e.OldValue))
             {
-                oldValue = Convert.ToInt32(a.OldValue);
+                oldValue = Convert.ToInt32(e.OldValue);
             }
-            if (!NULL.Contains(a.NewValue))
+            if (!NULL.Contains(e.NewValue))
             {
-                newValue = Convert.ToInt32(a.NewValue);
+                newValue = Convert.ToInt32(e.NewValue);
             }
 
             if (oldValue != newValue)
             {
-                ApplyAggregate(a.NewValue);
+                ApplyAggregate(e.NewValue);
             }
         }
-        void gridView2_KeyDown(object e, KeyEventArgs a)
+        void repositoryItemLookUpEdit2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (a.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return)
             {
                 gridEnterFlag = true;
             }
         }
 
-        private void gridView2_ColumnFilterChanged(object e, EventArgs a)
+        private void repositoryItemLookUpEdit2_EditValueChanged(object sender, EventArgs e)
         {
             // The filter change is acted on only when Enter set the flag. Focus then jumps to the
             // seventh visible column, so at least seven columns must be visible.
@@ -280,7 +280,7 @@ namespace QuaraTo
             }
         }
 
-        private void cbWhoChoose_EditValueChanged(object e, EventArgs a)
+        private void c_WhouseParent_EditValueChanged(object sender, EventArgs e)
         {
             if ((int)c_WhouseParent.EditValue == 1)
             {
@@ -291,7 +291,7 @@ namespace QuaraTo
                 labelControl11.Visible = true;
             }
         }
-        void TimerTick(object e, EventArgs a)
+        void TimerTick(object sender, EventArgs e)
         {
             // Fields flash one at a time in the order they were queued. The timer stops itself
             // once the queue is empty.
@@ -336,7 +336,7 @@ namespace QuaraTo
             }
         }
 
-        private void simpleButton3_Click(object e, EventArgs a)
+        private void BtnSavedReceipt_Click(object sender, EventArgs e)
         {
             object[] param = new object[] {string.Empty,UserID};
             object[] selectList = ShowModule("EMD3_2122",param).resultList; 

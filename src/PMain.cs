@@ -226,12 +226,12 @@ namespace QuaraTo
 
             // This two-row list backs c_WhouseParent. EditValue is set to 1, so the first entry is
             // selected when the form opens.
-            System.Data.DataTable dt2 = new System.Data.DataTable();
-            dt2.Columns.Add(r.bw(1371363376), typeof(int));
-            dt2.Columns.Add(r.bw(1371343115), typeof(string));
-            dt2.Rows.Add(new object[] { 1, r.bw(1371363333) });
-            dt2.Rows.Add(new object[] { 2, r.bw(1371363424) });
-            this.c_WhouseParent.Properties.DataSource = dt2;
+            System.Data.DataTable buyTypes = new System.Data.DataTable();
+            buyTypes.Columns.Add(r.bw(1371363376), typeof(int));
+            buyTypes.Columns.Add(r.bw(1371343115), typeof(string));
+            buyTypes.Rows.Add(new object[] { 1, r.bw(1371363333) });
+            buyTypes.Rows.Add(new object[] { 2, r.bw(1371363424) });
+            this.c_WhouseParent.Properties.DataSource = buyTypes;
             this.c_WhouseParent.EditValue = 1;
             
 
