@@ -7,8 +7,6 @@ using System.Drawing;
 using PluginInterface;
 using EMD_Staffs;
 using EBarimt_Staffs;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Base;
 
 namespace QuaraTo
 {
